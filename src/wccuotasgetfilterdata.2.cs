@@ -1,0 +1,313 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Web;
+using GeneXus.Http;
+using GeneXus.Procedure;
+
+namespace GeneXus.Programs {
+   public partial class wccuotasgetfilterdata : GXProcedure {
+      protected void S121( )
+      {
+         /* 'LOADPLANPAGODOCUMENTADOFOLIOOPTIONS' Routine */
+         AV15TFPlanPagoDocumentadoFolio = AV39SearchTxt;
+         // The selected-value filter for this same column is cleared, otherwise an earlier
+         // selection would restrict the suggestions to that one folio and the list would offer no
+         // alternatives.
+         AV16TFPlanPagoDocumentadoFolio_Sel = "";
+         // The current dynamic and column filters are copied into the data-selector variables so
+         // the cursor sees the same conditions as the grid; the first filter row has no enabled
+         // flag copied, unlike rows two and three.
+         AV140Wccuotasds_1_dynamicfiltersselector1 = AV57DynamicFiltersSelector1;
+         AV141Wccuotasds_2_dynamicfiltersoperator1 = AV58DynamicFiltersOperator1;
+         AV142Wccuotasds_3_corredorid1 = AV131CorredorId1;
+         AV143Wccuotasds_4_contratanterut1 = AV70ContratanteRut1;
+         AV144Wccuotasds_5_polizanumero1 = AV71PolizaNumero1;
+         AV145Wccuotasds_6_polizaendosonumeros1 = AV72PolizaEndosoNumeros1;
+         AV146Wccuotasds_7_planpagodocumentadofolio1 = AV73PlanPagoDocumentadoFolio1;
+         AV147Wccuotasds_8_polizavigenciadesde1 = AV82PolizaVigenciaDesde1;
+         AV148Wccuotasds_9_polizavigenciadesde_to1 = AV83PolizaVigenciaDesde_To1;
+         AV149Wccuotasds_10_polizavigenciahasta1 = AV84PolizaVigenciaHasta1;
+         AV150Wccuotasds_11_polizavigenciahasta_to1 = AV85PolizaVigenciaHasta_To1;
+         AV151Wccuotasds_12_planpagodetallevencimiento1 = AV86PlanPagoDetalleVencimiento1;
+         AV152Wccuotasds_13_planpagodetallevencimiento_to1 = AV87PlanPagoDetalleVencimiento_To1;
+         AV153Wccuotasds_14_dynamicfiltersenabled2 = AV60DynamicFiltersEnabled2;
+         AV154Wccuotasds_15_dynamicfiltersselector2 = AV61DynamicFiltersSelector2;
+         AV155Wccuotasds_16_dynamicfiltersoperator2 = AV62DynamicFiltersOperator2;
+         AV156Wccuotasds_17_corredorid2 = AV132CorredorId2;
+         AV157Wccuotasds_18_contratanterut2 = AV74ContratanteRut2;
+         AV158Wccuotasds_19_polizanumero2 = AV75PolizaNumero2;
+         AV159Wccuotasds_20_polizaendosonumeros2 = AV76PolizaEndosoNumeros2;
+         AV160Wccuotasds_21_planpagodocumentadofolio2 = AV77PlanPagoDocumentadoFolio2;
+         AV161Wccuotasds_22_polizavigenciadesde2 = AV88PolizaVigenciaDesde2;
+         AV162Wccuotasds_23_polizavigenciadesde_to2 = AV89PolizaVigenciaDesde_To2;
+         AV163Wccuotasds_24_polizavigenciahasta2 = AV90PolizaVigenciaHasta2;
+         AV164Wccuotasds_25_polizavigenciahasta_to2 = AV91PolizaVigenciaHasta_To2;
+         AV165Wccuotasds_26_planpagodetallevencimiento2 = AV92PlanPagoDetalleVencimiento2;
+         AV166Wccuotasds_27_planpagodetallevencimiento_to2 = AV93PlanPagoDetalleVencimiento_To2;
+         AV167Wccuotasds_28_dynamicfiltersenabled3 = AV64DynamicFiltersEnabled3;
+         AV168Wccuotasds_29_dynamicfiltersselector3 = AV65DynamicFiltersSelector3;
+         AV169Wccuotasds_30_dynamicfiltersoperator3 = AV66DynamicFiltersOperator3;
+         AV170Wccuotasds_31_corredorid3 = AV133CorredorId3;
+         AV171Wccuotasds_32_contratanterut3 = AV78ContratanteRut3;
+         AV172Wccuotasds_33_polizanumero3 = AV79PolizaNumero3;
+         AV173Wccuotasds_34_polizaendosonumeros3 = AV80PolizaEndosoNumeros3;
+         AV174Wccuotasds_35_planpagodocumentadofolio3 = AV81PlanPagoDocumentadoFolio3;
+         AV175Wccuotasds_36_polizavigenciadesde3 = AV94PolizaVigenciaDesde3;
+         AV176Wccuotasds_37_polizavigenciadesde_to3 = AV95PolizaVigenciaDesde_To3;
+         AV177Wccuotasds_38_polizavigenciahasta3 = AV96PolizaVigenciaHasta3;
+         AV178Wccuotasds_39_polizavigenciahasta_to3 = AV97PolizaVigenciaHasta_To3;
+         AV179Wccuotasds_40_planpagodetallevencimiento3 = AV98PlanPagoDetalleVencimiento3;
+         AV180Wccuotasds_41_planpagodetallevencimiento_to3 = AV99PlanPagoDetalleVencimiento_To3;
+         // The folio column filter passed to the query is the search text set above, not the
+         // grid's own value for that column.
+         AV181Wccuotasds_42_tfplanpagodocumentadofolio = AV15TFPlanPagoDocumentadoFolio;
+         AV182Wccuotasds_43_tfplanpagodocumentadofolio_sel = AV16TFPlanPagoDocumentadoFolio_Sel;
+         AV183Wccuotasds_44_tfpolizanumero = AV17TFPolizaNumero;
+         AV184Wccuotasds_45_tfpolizanumero_sel = AV18TFPolizaNumero_Sel;
+         AV185Wccuotasds_46_tfcuotasvstotalcuotas = AV104TFCuotasVSTotalCuotas;
+         AV186Wccuotasds_47_tfcuotasvstotalcuotas_sel = AV105TFCuotasVSTotalCuotas_Sel;
+         AV187Wccuotasds_48_tfcontratantenombrecompleto = AV23TFContratanteNombreCompleto;
+         AV188Wccuotasds_49_tfcontratantenombrecompleto_sel = AV24TFContratanteNombreCompleto_Sel;
+         AV189Wccuotasds_50_tfcontratanterut = AV27TFContratanteRut;
+         AV190Wccuotasds_51_tfcontratanterut_sel = AV28TFContratanteRut_Sel;
+         AV191Wccuotasds_52_tfplanpagodetallevencimiento = AV29TFPlanPagoDetalleVencimiento;
+         AV192Wccuotasds_53_tfplanpagodetallevencimiento_to = AV30TFPlanPagoDetalleVencimiento_To;
+         AV193Wccuotasds_54_tfvigenciapoliza = AV37TFVigenciaPoliza;
+         AV194Wccuotasds_55_tfvigenciapoliza_sel = AV38TFVigenciaPoliza_Sel;
+         AV195Wccuotasds_56_tfmonedaplanpagocodigo = AV100TFMonedaPlanPagoCodigo;
+         AV196Wccuotasds_57_tfmonedaplanpagocodigo_sel = AV101TFMonedaPlanPagoCodigo_Sel;
+         AV197Wccuotasds_58_tfplanpagodetallevalor = AV102TFPlanPagoDetalleValor;
+         AV198Wccuotasds_59_tfplanpagodetallevalor_to = AV103TFPlanPagoDetalleValor_To;
+         AV199Wccuotasds_60_tfplanpagomonto = AV25TFPlanPagoMonto;
+         AV200Wccuotasds_61_tfplanpagomonto_to = AV26TFPlanPagoMonto_To;
+         AV201Wccuotasds_62_tffechapago = AV119TFFechaPago;
+         AV202Wccuotasds_63_tffechapago_to = AV120TFFechaPago_To;
+         AV203Wccuotasds_64_tffacturafoliotributario = AV112TFFacturaFolioTributario;
+         AV204Wccuotasds_65_tffacturafoliotributario_sel = AV113TFFacturaFolioTributario_Sel;
+         // The dynamic parameter call must precede execute so the cursor's conditions are built
+         // from which filters are set; the values listed here and the type codes in the array are
+         // positional, so adding or removing a filter means changing both in the same order and
+         // the parameter list passed to execute.
+         pr_default.dynParam(0, new Object[]{ new Object[]{
+                                              A19Estado ,
+                                              AV114cEstado ,
+                                              AV140Wccuotasds_1_dynamicfiltersselector1 ,
+                                              AV141Wccuotasds_2_dynamicfiltersoperator1 ,
+                                              AV142Wccuotasds_3_corredorid1 ,
+                                              AV143Wccuotasds_4_contratanterut1 ,
+                                              AV144Wccuotasds_5_polizanumero1 ,
+                                              AV145Wccuotasds_6_polizaendosonumeros1 ,
+                                              AV146Wccuotasds_7_planpagodocumentadofolio1 ,
+                                              AV147Wccuotasds_8_polizavigenciadesde1 ,
+                                              AV148Wccuotasds_9_polizavigenciadesde_to1 ,
+                                              AV149Wccuotasds_10_polizavigenciahasta1 ,
+                                              AV150Wccuotasds_11_polizavigenciahasta_to1 ,
+                                              AV151Wccuotasds_12_planpagodetallevencimiento1 ,
+                                              AV152Wccuotasds_13_planpagodetallevencimiento_to1 ,
+                                              AV153Wccuotasds_14_dynamicfiltersenabled2 ,
+                                              AV154Wccuotasds_15_dynamicfiltersselector2 ,
+                                              AV155Wccuotasds_16_dynamicfiltersoperator2 ,
+                                              AV156Wccuotasds_17_corredorid2 ,
+                                              AV157Wccuotasds_18_contratanterut2 ,
+                                              AV158Wccuotasds_19_polizanumero2 ,
+                                              AV159Wccuotasds_20_polizaendosonumeros2 ,
+                                              AV160Wccuotasds_21_planpagodocumentadofolio2 ,
+                                              AV161Wccuotasds_22_polizavigenciadesde2 ,
+                                              AV162Wccuotasds_23_polizavigenciadesde_to2 ,
+                                              AV163Wccuotasds_24_polizavigenciahasta2 ,
+                                              AV164Wccuotasds_25_polizavigenciahasta_to2 ,
+                                              AV165Wccuotasds_26_planpagodetallevencimiento2 ,
+                                              AV166Wccuotasds_27_planpagodetallevencimiento_to2 ,
+                                              AV167Wccuotasds_28_dynamicfiltersenabled3 ,
+                                              AV168Wccuotasds_29_dynamicfiltersselector3 ,
+                                              AV169Wccuotasds_30_dynamicfiltersoperator3 ,
+                                              AV170Wccuotasds_31_corredorid3 ,
+                                              AV171Wccuotasds_32_contratanterut3 ,
+                                              AV172Wccuotasds_33_polizanumero3 ,
+                                              AV173Wccuotasds_34_polizaendosonumeros3 ,
+                                              AV174Wccuotasds_35_planpagodocumentadofolio3 ,
+                                              AV175Wccuotasds_36_polizavigenciadesde3 ,
+                                              AV176Wccuotasds_37_polizavigenciadesde_to3 ,
+                                              AV177Wccuotasds_38_polizavigenciahasta3 ,
+                                              AV178Wccuotasds_39_polizavigenciahasta_to3 ,
+                                              AV179Wccuotasds_40_planpagodetallevencimiento3 ,
+                                              AV180Wccuotasds_41_planpagodetallevencimiento_to3 ,
+                                              AV182Wccuotasds_43_tfplanpagodocumentadofolio_sel ,
+                                              AV181Wccuotasds_42_tfplanpagodocumentadofolio ,
+                                              AV184Wccuotasds_45_tfpolizanumero_sel ,
+                                              AV183Wccuotasds_44_tfpolizanumero ,
+                                              AV186Wccuotasds_47_tfcuotasvstotalcuotas_sel ,
+                                              AV185Wccuotasds_46_tfcuotasvstotalcuotas ,
+                                              AV188Wccuotasds_49_tfcontratantenombrecompleto_sel ,
+                                              AV187Wccuotasds_48_tfcontratantenombrecompleto ,
+                                              AV190Wccuotasds_51_tfcontratanterut_sel ,
+                                              AV189Wccuotasds_50_tfcontratanterut ,
+                                              AV191Wccuotasds_52_tfplanpagodetallevencimiento ,
+                                              AV192Wccuotasds_53_tfplanpagodetallevencimiento_to ,
+                                              AV194Wccuotasds_55_tfvigenciapoliza_sel ,
+                                              AV193Wccuotasds_54_tfvigenciapoliza ,
+                                              AV196Wccuotasds_57_tfmonedaplanpagocodigo_sel ,
+                                              AV195Wccuotasds_56_tfmonedaplanpagocodigo ,
+                                              AV197Wccuotasds_58_tfplanpagodetallevalor ,
+                                              AV198Wccuotasds_59_tfplanpagodetallevalor_to ,
+                                              AV199Wccuotasds_60_tfplanpagomonto ,
+                                              AV200Wccuotasds_61_tfplanpagomonto_to ,
+                                              AV201Wccuotasds_62_tffechapago ,
+                                              AV202Wccuotasds_63_tffechapago_to ,
+                                              AV204Wccuotasds_65_tffacturafoliotributario_sel ,
+                                              AV203Wccuotasds_64_tffacturafoliotributario ,
+                                              A4CorredorId ,
+                                              A13ContratanteRut ,
+                                              A8PolizaNumero ,
+                                              A9PolizaEndosoNumeros ,
+                                              A7PlanPagoDocumentadoFolio ,
+                                              A16PolizaVigenciaDesde ,
+                                              A17PolizaVigenciaHasta ,
+                                              A14PlanPagoDetalleVencimiento ,
+                                              A79CuotasVSTotalCuotas ,
+                                              A11ContratanteNombreCompleto ,
+                                              A18VigenciaPoliza ,
+                                              A76MonedaPlanPagoCodigo ,
+                                              A77PlanPagoDetalleValor ,
+                                              A12PlanPagoMonto ,
+                                              A167FechaPago ,
+                                              A156FacturaFolioTributario ,
+                                              AV110CorredorId } ,
+                                              new int[]{
+                                              7, 10, 7, 2, 4, 7, 7, 7, 7, 8, 8, 8, 8, 8, 8, 10, 7, 2, 4, 7, 7, 7, 7, 8, 8, 8, 8, 8, 8, 10, 7, 2, 4, 7, 7, 7, 7, 8, 8, 8, 8, 8, 8, 7, 7, 7, 7, 7, 7, 7, 7, 7, 7, 8, 8, 7, 7, 7, 7, 9, 9, 9, 9, 8, 8, 7, 7, 4, 10, 7, 10, 7, 10, 7, 10, 7, 10, 8, 10, 8, 10, 8, 10, 7, 10, 7, 10, 7, 10, 7, 10, 9, 10, 9, 10, 8, 10, 7, 10, 4
+                                              }
+         });
+         // Each text filter gets a trailing "%" after trailing blanks are removed, giving a prefix
+         // match; for example "12345 " becomes "12345%". The assignment is repeated with the same
+         // result, so the second line changes nothing.
+         lV143Wccuotasds_4_contratanterut1 = StringUtil.Concat( StringUtil.RTrim( AV143Wccuotasds_4_contratanterut1), "%", "");
+         lV143Wccuotasds_4_contratanterut1 = StringUtil.Concat( StringUtil.RTrim( AV143Wccuotasds_4_contratanterut1), "%", "");
+         lV144Wccuotasds_5_polizanumero1 = StringUtil.Concat( StringUtil.RTrim( AV144Wccuotasds_5_polizanumero1), "%", "");
+         lV144Wccuotasds_5_polizanumero1 = StringUtil.Concat( StringUtil.RTrim( AV144Wccuotasds_5_polizanumero1), "%", "");
+         lV145Wccuotasds_6_polizaendosonumeros1 = StringUtil.Concat( StringUtil.RTrim( AV145Wccuotasds_6_polizaendosonumeros1), "%", "");
+         lV145Wccuotasds_6_polizaendosonumeros1 = StringUtil.Concat( StringUtil.RTrim( AV145Wccuotasds_6_polizaendosonumeros1), "%", "");
+         lV146Wccuotasds_7_planpagodocumentadofolio1 = StringUtil.Concat( StringUtil.RTrim( AV146Wccuotasds_7_planpagodocumentadofolio1), "%", "");
+         lV146Wccuotasds_7_planpagodocumentadofolio1 = StringUtil.Concat( StringUtil.RTrim( AV146Wccuotasds_7_planpagodocumentadofolio1), "%", "");
+         lV157Wccuotasds_18_contratanterut2 = StringUtil.Concat( StringUtil.RTrim( AV157Wccuotasds_18_contratanterut2), "%", "");
+         lV157Wccuotasds_18_contratanterut2 = StringUtil.Concat( StringUtil.RTrim( AV157Wccuotasds_18_contratanterut2), "%", "");
+         lV158Wccuotasds_19_polizanumero2 = StringUtil.Concat( StringUtil.RTrim( AV158Wccuotasds_19_polizanumero2), "%", "");
+         lV158Wccuotasds_19_polizanumero2 = StringUtil.Concat( StringUtil.RTrim( AV158Wccuotasds_19_polizanumero2), "%", "");
+         lV159Wccuotasds_20_polizaendosonumeros2 = StringUtil.Concat( StringUtil.RTrim( AV159Wccuotasds_20_polizaendosonumeros2), "%", "");
+         lV159Wccuotasds_20_polizaendosonumeros2 = StringUtil.Concat( StringUtil.RTrim( AV159Wccuotasds_20_polizaendosonumeros2), "%", "");
+         lV160Wccuotasds_21_planpagodocumentadofolio2 = StringUtil.Concat( StringUtil.RTrim( AV160Wccuotasds_21_planpagodocumentadofolio2), "%", "");
+         lV160Wccuotasds_21_planpagodocumentadofolio2 = StringUtil.Concat( StringUtil.RTrim( AV160Wccuotasds_21_planpagodocumentadofolio2), "%", "");
+         lV171Wccuotasds_32_contratanterut3 = StringUtil.Concat( StringUtil.RTrim( AV171Wccuotasds_32_contratanterut3), "%", "");
+         lV171Wccuotasds_32_contratanterut3 = StringUtil.Concat( StringUtil.RTrim( AV171Wccuotasds_32_contratanterut3), "%", "");
+         lV172Wccuotasds_33_polizanumero3 = StringUtil.Concat( StringUtil.RTrim( AV172Wccuotasds_33_polizanumero3), "%", "");
+         lV172Wccuotasds_33_polizanumero3 = StringUtil.Concat( StringUtil.RTrim( AV172Wccuotasds_33_polizanumero3), "%", "");
+         lV173Wccuotasds_34_polizaendosonumeros3 = StringUtil.Concat( StringUtil.RTrim( AV173Wccuotasds_34_polizaendosonumeros3), "%", "");
+         lV173Wccuotasds_34_polizaendosonumeros3 = StringUtil.Concat( StringUtil.RTrim( AV173Wccuotasds_34_polizaendosonumeros3), "%", "");
+         lV174Wccuotasds_35_planpagodocumentadofolio3 = StringUtil.Concat( StringUtil.RTrim( AV174Wccuotasds_35_planpagodocumentadofolio3), "%", "");
+         lV174Wccuotasds_35_planpagodocumentadofolio3 = StringUtil.Concat( StringUtil.RTrim( AV174Wccuotasds_35_planpagodocumentadofolio3), "%", "");
+         // The column filters for text are turned into prefix patterns the same way; the "_Sel"
+         // values are passed unchanged, since a selected value is compared exactly rather than by
+         // pattern.
+         lV181Wccuotasds_42_tfplanpagodocumentadofolio = StringUtil.Concat( StringUtil.RTrim( AV181Wccuotasds_42_tfplanpagodocumentadofolio), "%", "");
+         lV183Wccuotasds_44_tfpolizanumero = StringUtil.Concat( StringUtil.RTrim( AV183Wccuotasds_44_tfpolizanumero), "%", "");
+         lV185Wccuotasds_46_tfcuotasvstotalcuotas = StringUtil.Concat( StringUtil.RTrim( AV185Wccuotasds_46_tfcuotasvstotalcuotas), "%", "");
+         lV187Wccuotasds_48_tfcontratantenombrecompleto = StringUtil.Concat( StringUtil.RTrim( AV187Wccuotasds_48_tfcontratantenombrecompleto), "%", "");
+         lV189Wccuotasds_50_tfcontratanterut = StringUtil.Concat( StringUtil.RTrim( AV189Wccuotasds_50_tfcontratanterut), "%", "");
+         lV193Wccuotasds_54_tfvigenciapoliza = StringUtil.Concat( StringUtil.RTrim( AV193Wccuotasds_54_tfvigenciapoliza), "%", "");
+         lV195Wccuotasds_56_tfmonedaplanpagocodigo = StringUtil.Concat( StringUtil.RTrim( AV195Wccuotasds_56_tfmonedaplanpagocodigo), "%", "");
+         lV203Wccuotasds_64_tffacturafoliotributario = StringUtil.Concat( StringUtil.RTrim( AV203Wccuotasds_64_tffacturafoliotributario), "%", "");
+         /* Using cursor P001K2 */
+         pr_default.execute(0, new Object[] {AV110CorredorId, AV142Wccuotasds_3_corredorid1, AV142Wccuotasds_3_corredorid1, AV142Wccuotasds_3_corredorid1, lV143Wccuotasds_4_contratanterut1, lV143Wccuotasds_4_contratanterut1, lV144Wccuotasds_5_polizanumero1, lV144Wccuotasds_5_polizanumero1, lV145Wccuotasds_6_polizaendosonumeros1, lV145Wccuotasds_6_polizaendosonumeros1, lV146Wccuotasds_7_planpagodocumentadofolio1, lV146Wccuotasds_7_planpagodocumentadofolio1, AV147Wccuotasds_8_polizavigenciadesde1, AV148Wccuotasds_9_polizavigenciadesde_to1, AV147Wccuotasds_8_polizavigenciadesde1, AV147Wccuotasds_8_polizavigenciadesde1, AV147Wccuotasds_8_polizavigenciadesde1, AV149Wccuotasds_10_polizavigenciahasta1, AV149Wccuotasds_10_polizavigenciahasta1, AV149Wccuotasds_10_polizavigenciahasta1, AV149Wccuotasds_10_polizavigenciahasta1, AV150Wccuotasds_11_polizavigenciahasta_to1, AV151Wccuotasds_12_planpagodetallevencimiento1, AV152Wccuotasds_13_planpagodetallevencimiento_to1, AV151Wccuotasds_12_planpagodetallevencimiento1, AV151Wccuotasds_12_planpagodetallevencimiento1, AV151Wccuotasds_12_planpagodetallevencimiento1, AV156Wccuotasds_17_corredorid2, AV156Wccuotasds_17_corredorid2, AV156Wccuotasds_17_corredorid2, lV157Wccuotasds_18_contratanterut2, lV157Wccuotasds_18_contratanterut2, lV158Wccuotasds_19_polizanumero2, lV158Wccuotasds_19_polizanumero2, lV159Wccuotasds_20_polizaendosonumeros2, lV159Wccuotasds_20_polizaendosonumeros2, lV160Wccuotasds_21_planpagodocumentadofolio2, lV160Wccuotasds_21_planpagodocumentadofolio2, AV161Wccuotasds_22_polizavigenciadesde2, AV162Wccuotasds_23_polizavigenciadesde_to2, AV161Wccuotasds_22_polizavigenciadesde2, AV161Wccuotasds_22_polizavigenciadesde2, AV161Wccuotasds_22_polizavigenciadesde2, AV163Wccuotasds_24_polizavigenciahasta2, AV163Wccuotasds_24_polizavigenciahasta2, AV163Wccuotasds_24_polizavigenciahasta2, AV163Wccuotasds_24_polizavigenciahasta2, AV164Wccuotasds_25_polizavigenciahasta_to2, AV165Wccuotasds_26_planpagodetallevencimiento2, AV166Wccuotasds_27_planpagodetallevencimiento_to2, AV165Wccuotasds_26_planpagodetallevencimiento2, AV165Wccuotasds_26_planpagodetallevencimiento2, AV165Wccuotasds_26_planpagodetallevencimiento2, AV170Wccuotasds_31_corredorid3, AV170Wccuotasds_31_corredorid3, AV170Wccuotasds_31_corredorid3, lV171Wccuotasds_32_contratanterut3, lV171Wccuotasds_32_contratanterut3, lV172Wccuotasds_33_polizanumero3, lV172Wccuotasds_33_polizanumero3, lV173Wccuotasds_34_polizaendosonumeros3, lV173Wccuotasds_34_polizaendosonumeros3, lV174Wccuotasds_35_planpagodocumentadofolio3, lV174Wccuotasds_35_planpagodocumentadofolio3, AV175Wccuotasds_36_polizavigenciadesde3, AV176Wccuotasds_37_polizavigenciadesde_to3, AV175Wccuotasds_36_polizavigenciadesde3, AV175Wccuotasds_36_polizavigenciadesde3, AV175Wccuotasds_36_polizavigenciadesde3, AV177Wccuotasds_38_polizavigenciahasta3, AV177Wccuotasds_38_polizavigenciahasta3, AV177Wccuotasds_38_polizavigenciahasta3, AV177Wccuotasds_38_polizavigenciahasta3, AV178Wccuotasds_39_polizavigenciahasta_to3, AV179Wccuotasds_40_planpagodetallevencimiento3, AV180Wccuotasds_41_planpagodetallevencimiento_to3, AV179Wccuotasds_40_planpagodetallevencimiento3, AV179Wccuotasds_40_planpagodetallevencimiento3, AV179Wccuotasds_40_planpagodetallevencimiento3, lV181Wccuotasds_42_tfplanpagodocumentadofolio, AV182Wccuotasds_43_tfplanpagodocumentadofolio_sel, lV183Wccuotasds_44_tfpolizanumero, AV184Wccuotasds_45_tfpolizanumero_sel, lV185Wccuotasds_46_tfcuotasvstotalcuotas, AV186Wccuotasds_47_tfcuotasvstotalcuotas_sel, lV187Wccuotasds_48_tfcontratantenombrecompleto, AV188Wccuotasds_49_tfcontratantenombrecompleto_sel, lV189Wccuotasds_50_tfcontratanterut, AV190Wccuotasds_51_tfcontratanterut_sel, AV191Wccuotasds_52_tfplanpagodetallevencimiento, AV192Wccuotasds_53_tfplanpagodetallevencimiento_to, lV193Wccuotasds_54_tfvigenciapoliza, AV194Wccuotasds_55_tfvigenciapoliza_sel, lV195Wccuotasds_56_tfmonedaplanpagocodigo, AV196Wccuotasds_57_tfmonedaplanpagocodigo_sel, AV197Wccuotasds_58_tfplanpagodetallevalor, AV198Wccuotasds_59_tfplanpagodetallevalor_to, AV199Wccuotasds_60_tfplanpagomonto, AV200Wccuotasds_61_tfplanpagomonto_to, AV201Wccuotasds_62_tffechapago, AV202Wccuotasds_63_tffechapago_to, lV203Wccuotasds_64_tffacturafoliotributario, AV204Wccuotasds_65_tffacturafoliotributario_sel});
+         // Status 101 marks the end of the cursor; both loops stop on it, so an empty result
+         // returns no options.
+         while ( (pr_default.getStatus(0) != 101) )
+         {
+            BRK1K2 = false;
+            A4CorredorId = P001K2_A4CorredorId[0];
+            n4CorredorId = P001K2_n4CorredorId[0];
+            A7PlanPagoDocumentadoFolio = P001K2_A7PlanPagoDocumentadoFolio[0];
+            n7PlanPagoDocumentadoFolio = P001K2_n7PlanPagoDocumentadoFolio[0];
+            A19Estado = P001K2_A19Estado[0];
+            n19Estado = P001K2_n19Estado[0];
+            A156FacturaFolioTributario = P001K2_A156FacturaFolioTributario[0];
+            n156FacturaFolioTributario = P001K2_n156FacturaFolioTributario[0];
+            A167FechaPago = P001K2_A167FechaPago[0];
+            n167FechaPago = P001K2_n167FechaPago[0];
+            A12PlanPagoMonto = P001K2_A12PlanPagoMonto[0];
+            n12PlanPagoMonto = P001K2_n12PlanPagoMonto[0];
+            A77PlanPagoDetalleValor = P001K2_A77PlanPagoDetalleValor[0];
+            n77PlanPagoDetalleValor = P001K2_n77PlanPagoDetalleValor[0];
+            A76MonedaPlanPagoCodigo = P001K2_A76MonedaPlanPagoCodigo[0];
+            n76MonedaPlanPagoCodigo = P001K2_n76MonedaPlanPagoCodigo[0];
+            A18VigenciaPoliza = P001K2_A18VigenciaPoliza[0];
+            n18VigenciaPoliza = P001K2_n18VigenciaPoliza[0];
+            A11ContratanteNombreCompleto = P001K2_A11ContratanteNombreCompleto[0];
+            n11ContratanteNombreCompleto = P001K2_n11ContratanteNombreCompleto[0];
+            A79CuotasVSTotalCuotas = P001K2_A79CuotasVSTotalCuotas[0];
+            n79CuotasVSTotalCuotas = P001K2_n79CuotasVSTotalCuotas[0];
+            A14PlanPagoDetalleVencimiento = P001K2_A14PlanPagoDetalleVencimiento[0];
+            n14PlanPagoDetalleVencimiento = P001K2_n14PlanPagoDetalleVencimiento[0];
+            A17PolizaVigenciaHasta = P001K2_A17PolizaVigenciaHasta[0];
+            n17PolizaVigenciaHasta = P001K2_n17PolizaVigenciaHasta[0];
+            A16PolizaVigenciaDesde = P001K2_A16PolizaVigenciaDesde[0];
+            n16PolizaVigenciaDesde = P001K2_n16PolizaVigenciaDesde[0];
+            A9PolizaEndosoNumeros = P001K2_A9PolizaEndosoNumeros[0];
+            n9PolizaEndosoNumeros = P001K2_n9PolizaEndosoNumeros[0];
+            A8PolizaNumero = P001K2_A8PolizaNumero[0];
+            n8PolizaNumero = P001K2_n8PolizaNumero[0];
+            A13ContratanteRut = P001K2_A13ContratanteRut[0];
+            n13ContratanteRut = P001K2_n13ContratanteRut[0];
+            A23PCPlanPagoID = P001K2_A23PCPlanPagoID[0];
+            // The count restarts for each folio group because it is the number of matching records
+            // for that folio only.
+            AV51count = 0;
+            // The inner loop counts consecutive rows sharing the same folio, so grouping relies on
+            // the cursor returning rows ordered by folio; rows with one folio split across the
+            // result would yield duplicate options with partial counts.
+            while ( (pr_default.getStatus(0) != 101) && ( StringUtil.StrCmp(P001K2_A7PlanPagoDocumentadoFolio[0], A7PlanPagoDocumentadoFolio) == 0 ) )
+            {
+               BRK1K2 = false;
+               A23PCPlanPagoID = P001K2_A23PCPlanPagoID[0];
+               AV51count = (long)(AV51count+1);
+               // Setting the flag after readNext's predecessor marks that this group advanced the
+               // cursor itself, which the outer loop checks before reading again.
+               BRK1K2 = true;
+               pr_default.readNext(0);
+            }
+            // Rows with an empty or all-blank folio are still counted and consumed, but never
+            // offered as an option, so blank folios do not take one of the fifty slots.
+            if ( ! String.IsNullOrEmpty(StringUtil.RTrim( A7PlanPagoDocumentadoFolio)) )
+            {
+               AV43Option = A7PlanPagoDocumentadoFolio;
+               // Options are inserted at position 0 of the list together with their counts, so the
+               // two lists stay paired in the same order.
+               AV44Options.Add(AV43Option, 0);
+               // The count is stored as formatted text in the index list at the same position as
+               // its option, so both lists must be added to together to stay aligned; for example
+               // a count of 1234 becomes "1,234".
+               AV49OptionIndexes.Add(StringUtil.Trim( context.localUtil.Format( AV51count, "Z,ZZZ,ZZZ,ZZ9")), 0);
+            }
+            // The cap is checked after each group, so at most fifty options are returned; the
+            // remaining rows are left unread and the cursor is closed below.
+            if ( AV44Options.Count == 50 )
+            {
+               /* Exiting from a For First loop. */
+               if (true) break;
+            }
+            // If the inner loop consumed at least one row, the cursor already points at the next
+            // folio and must not advance again; this guard only advances when no row was consumed,
+            // so no group is skipped and the loop cannot stall.
+            if ( ! BRK1K2 )
+            {
+               BRK1K2 = true;
+               pr_default.readNext(0);
+            }
+         }
+         // The cursor is closed both after all rows are read and after leaving early at fifty
+         // options.
+         pr_default.close(0);
+      }
+
+   }
+
+}

@@ -1,0 +1,4402 @@
+using System;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+namespace GeneXus.Programs {
+public partial class wccuotasgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+{
+   /// <summary>
+   /// Binds the filter values for one of eight cursors. parms holds 103 short flags at indexes 0 to
+   /// 102, followed by 103 values at indexes 103 to 205. Flag i is paired with value i + 103. A
+   /// flag of zero binds its value to the next free numbered parameter. Any other flag skips the
+   /// value and takes no position, so the number of bound parameters equals the number of zero
+   /// flags.
+   /// </summary>
+   public  void setParameters( int cursor ,
+                               IFieldSetter stmt ,
+                               Object [] parms )
+   {
+      // A short is enough for idx, because at most 103 values are bound per call, so idx never
+      // exceeds 103.
+      short  idx ;
+      // Only cursors 0 to 7 have a case. Any other cursor number falls through the switch without
+      // binding anything and without throwing.
+      switch ( cursor )
+      {
+                  // Cursor 0 binds 103 flag/value pairs in fixed flag order 0 to 102. The
+                  // statement for this cursor must expect exactly one placeholder per zero flag,
+                  // in that same order. For example, if only flags 12 and 95 are zero, the
+                  // DateTime in parms[115] goes to position 1 and the decimal in parms[198] to
+                  // position 2.
+                  case 0 :
+                     // idx is reset for every call, so positions start again at 1 whichever cursor
+                     // was bound before.
+                     idx = (short)(0) ;
+                     // The flag is unboxed, so parms[0] must hold a boxed short. A boxed int or
+                     // byte throws InvalidCastException, and null throws NullReferenceException.
+                     // Every flag from 0 to 102 is read on every call, so parms needs at least 103
+                     // entries even when nothing gets bound.
+                     if ( ((short)parms[0]) == 0 )
+                     {
+                        // idx is raised before the call, so the first bound value goes to position
+                        // 1, not 0. Positions stay dense: with flags 0 and 2 at zero and flag 1
+                        // nonzero, parms[103] takes position 1 and parms[105] takes position 2.
+                        idx = (short)(idx+1) ;
+                        // The value index is always the flag index plus 103 (0 -> 103, here). It
+                        // is read only when the flag is zero. A skipped value may therefore be
+                        // missing or of any type without causing an error.
+                        stmt.SetParameter(idx, (long)parms[103]);
+                     }
+                     // Flags 1 to 3 pair with values 104 to 106, which are unboxed as long. A
+                     // boxed int stored there throws InvalidCastException, but only when its flag
+                     // is zero.
+                     if ( ((short)parms[1]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[104]);
+                     }
+                     if ( ((short)parms[2]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[105]);
+                     }
+                     if ( ((short)parms[3]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[106]);
+                     }
+                     // Flags 4 to 11 pair with the text values at 107 to 114. A reference cast to
+                     // String accepts null, so a null value is passed on to SetParameter rather
+                     // than failing here.
+                     if ( ((short)parms[4]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        // This is the first text value; when flags 0 to 3 are all zero it lands at
+                        // position 5.
+                        stmt.SetParameter(idx, (String)parms[107]);
+                     }
+                     if ( ((short)parms[5]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[108]);
+                     }
+                     if ( ((short)parms[6]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[109]);
+                     }
+                     if ( ((short)parms[7]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[110]);
+                     }
+                     if ( ((short)parms[8]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[111]);
+                     }
+                     if ( ((short)parms[9]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[112]);
+                     }
+                     if ( ((short)parms[10]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[113]);
+                     }
+                     if ( ((short)parms[11]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[114]);
+                     }
+                     // Flags 12 to 26 pair with the DateTime values at 115 to 129. Unboxing a null
+                     // entry here throws NullReferenceException, unlike the String casts above.
+                     if ( ((short)parms[12]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        // With flags 0 to 11 all zero, parms[115] goes to position 13. With all of
+                        // them nonzero, it goes to position 1.
+                        stmt.SetParameter(idx, (DateTime)parms[115]);
+                     }
+                     if ( ((short)parms[13]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[116]);
+                     }
+                     if ( ((short)parms[14]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[117]);
+                     }
+                     if ( ((short)parms[15]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[118]);
+                     }
+                     if ( ((short)parms[16]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[119]);
+                     }
+                     if ( ((short)parms[17]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[120]);
+                     }
+                     if ( ((short)parms[18]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[121]);
+                     }
+                     if ( ((short)parms[19]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[122]);
+                     }
+                     if ( ((short)parms[20]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[123]);
+                     }
+                     if ( ((short)parms[21]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[124]);
+                     }
+                     if ( ((short)parms[22]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[125]);
+                     }
+                     if ( ((short)parms[23]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[126]);
+                     }
+                     if ( ((short)parms[24]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[127]);
+                     }
+                     if ( ((short)parms[25]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[128]);
+                     }
+                     if ( ((short)parms[26]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[129]);
+                     }
+                     // Flags 27 to 29 start a second run of long values at 130 to 132. The run of
+                     // 3 long, 8 text and 15 DateTime values that begins here has the same shape
+                     // as the second half of the first run.
+                     if ( ((short)parms[27]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        // If every earlier flag is zero, this value takes position 28 (flag 27 +
+                        // 1).
+                        stmt.SetParameter(idx, (long)parms[130]);
+                     }
+                     if ( ((short)parms[28]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[131]);
+                     }
+                     if ( ((short)parms[29]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[132]);
+                     }
+                     // Flags 30 to 37 pair with the text values at 133 to 140.
+                     if ( ((short)parms[30]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[133]);
+                     }
+                     if ( ((short)parms[31]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[134]);
+                     }
+                     if ( ((short)parms[32]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[135]);
+                     }
+                     if ( ((short)parms[33]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[136]);
+                     }
+                     if ( ((short)parms[34]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[137]);
+                     }
+                     if ( ((short)parms[35]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[138]);
+                     }
+                     if ( ((short)parms[36]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[139]);
+                     }
+                     if ( ((short)parms[37]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[140]);
+                     }
+                     // Flags 38 to 52 pair with the DateTime values at 141 to 155. This is the
+                     // largest contiguous DateTime run after the one at flags 12 to 26.
+                     if ( ((short)parms[38]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[141]);
+                     }
+                     if ( ((short)parms[39]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[142]);
+                     }
+                     if ( ((short)parms[40]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[143]);
+                     }
+                     if ( ((short)parms[41]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[144]);
+                     }
+                     if ( ((short)parms[42]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[145]);
+                     }
+                     if ( ((short)parms[43]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[146]);
+                     }
+                     if ( ((short)parms[44]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[147]);
+                     }
+                     if ( ((short)parms[45]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[148]);
+                     }
+                     if ( ((short)parms[46]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[149]);
+                     }
+                     if ( ((short)parms[47]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[150]);
+                     }
+                     if ( ((short)parms[48]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[151]);
+                     }
+                     if ( ((short)parms[49]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[152]);
+                     }
+                     if ( ((short)parms[50]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[153]);
+                     }
+                     if ( ((short)parms[51]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[154]);
+                     }
+                     if ( ((short)parms[52]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[155]);
+                     }
+                     // Flags 53 to 55 start a third run of long values at 156 to 158.
+                     if ( ((short)parms[53]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[156]);
+                     }
+                     if ( ((short)parms[54]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[157]);
+                     }
+                     if ( ((short)parms[55]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[158]);
+                     }
+                     // Flags 56 to 63 pair with the text values at 159 to 166.
+                     if ( ((short)parms[56]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[159]);
+                     }
+                     if ( ((short)parms[57]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[160]);
+                     }
+                     if ( ((short)parms[58]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[161]);
+                     }
+                     if ( ((short)parms[59]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[162]);
+                     }
+                     if ( ((short)parms[60]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[163]);
+                     }
+                     if ( ((short)parms[61]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[164]);
+                     }
+                     if ( ((short)parms[62]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[165]);
+                     }
+                     if ( ((short)parms[63]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[166]);
+                     }
+                     // Flags 64 to 78 pair with the DateTime values at 167 to 181.
+                     if ( ((short)parms[64]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[167]);
+                     }
+                     if ( ((short)parms[65]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[168]);
+                     }
+                     if ( ((short)parms[66]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[169]);
+                     }
+                     if ( ((short)parms[67]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[170]);
+                     }
+                     if ( ((short)parms[68]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[171]);
+                     }
+                     if ( ((short)parms[69]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[172]);
+                     }
+                     if ( ((short)parms[70]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[173]);
+                     }
+                     if ( ((short)parms[71]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[174]);
+                     }
+                     if ( ((short)parms[72]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[175]);
+                     }
+                     if ( ((short)parms[73]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[176]);
+                     }
+                     if ( ((short)parms[74]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[177]);
+                     }
+                     if ( ((short)parms[75]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[178]);
+                     }
+                     if ( ((short)parms[76]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[179]);
+                     }
+                     if ( ((short)parms[77]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[180]);
+                     }
+                     if ( ((short)parms[78]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[181]);
+                     }
+                     // Flags 79 to 88 pair with ten text values at 182 to 191. This is the longest
+                     // text run in the list.
+                     if ( ((short)parms[79]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[182]);
+                     }
+                     if ( ((short)parms[80]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[183]);
+                     }
+                     if ( ((short)parms[81]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[184]);
+                     }
+                     if ( ((short)parms[82]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[185]);
+                     }
+                     if ( ((short)parms[83]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[186]);
+                     }
+                     if ( ((short)parms[84]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[187]);
+                     }
+                     if ( ((short)parms[85]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[188]);
+                     }
+                     if ( ((short)parms[86]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[189]);
+                     }
+                     if ( ((short)parms[87]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[190]);
+                     }
+                     if ( ((short)parms[88]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[191]);
+                     }
+                     // Flags 89 and 90 pair with the two DateTime values at 192 and 193.
+                     if ( ((short)parms[89]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[192]);
+                     }
+                     if ( ((short)parms[90]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[193]);
+                     }
+                     // Flags 91 to 94 pair with the text values at 194 to 197.
+                     if ( ((short)parms[91]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[194]);
+                     }
+                     if ( ((short)parms[92]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[195]);
+                     }
+                     if ( ((short)parms[93]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[196]);
+                     }
+                     if ( ((short)parms[94]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[197]);
+                     }
+                     // Flags 95 to 98 are the only decimal bindings. The boxed value must be a
+                     // decimal: a boxed double or int in parms[198] to parms[201] throws
+                     // InvalidCastException.
+                     if ( ((short)parms[95]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        // With flags 0 to 94 all zero, this amount takes position 96. With only
+                        // this flag zero, it takes position 1.
+                        stmt.SetParameter(idx, (decimal)parms[198]);
+                     }
+                     if ( ((short)parms[96]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[199]);
+                     }
+                     if ( ((short)parms[97]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[200]);
+                     }
+                     if ( ((short)parms[98]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[201]);
+                     }
+                     // Flags 99 and 100 pair with the DateTime values at 202 and 203.
+                     if ( ((short)parms[99]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[202]);
+                     }
+                     if ( ((short)parms[100]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[203]);
+                     }
+                     // Flags 101 and 102 pair with the last two text values, at 204 and 205.
+                     if ( ((short)parms[101]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[204]);
+                     }
+                     // This is the last pair. If every flag is zero, idx ends at 103 and
+                     // parms[205] takes position 103. If every flag is nonzero, idx stays 0 and no
+                     // parameter is set.
+                     if ( ((short)parms[102]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[205]);
+                     }
+                     // After break, idx holds the number of values bound for cursor 0. Nothing
+                     // reads it afterwards.
+                     break;
+                  // Cursor 1 uses the same 103 flag/value pairs and the same order as cursor 0.
+                  // Its statement must match that order just as closely. For example, with only
+                  // flags 4 and 99 zero, parms[107] takes position 1 and parms[202] position 2.
+                  case 1 :
+                     // This reset keeps cursor 1 numbering from 1, independent of any earlier
+                     // call.
+                     idx = (short)(0) ;
+                     // The flag at index 0 must be a boxed short here too. It decides whether the
+                     // long in parms[103] is bound.
+                     if ( ((short)parms[0]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[103]);
+                     }
+                     if ( ((short)parms[1]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[104]);
+                     }
+                     if ( ((short)parms[2]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[105]);
+                     }
+                     if ( ((short)parms[3]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[106]);
+                     }
+                     // These are the text pairs for flags 4 to 11, values 107 to 114. When only
+                     // flag 7 is zero in this group, with flags 0 to 3 nonzero, parms[110] lands
+                     // at position 1.
+                     if ( ((short)parms[4]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[107]);
+                     }
+                     if ( ((short)parms[5]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[108]);
+                     }
+                     if ( ((short)parms[6]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[109]);
+                     }
+                     if ( ((short)parms[7]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[110]);
+                     }
+                     if ( ((short)parms[8]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[111]);
+                     }
+                     if ( ((short)parms[9]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[112]);
+                     }
+                     if ( ((short)parms[10]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[113]);
+                     }
+                     if ( ((short)parms[11]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[114]);
+                     }
+                     // These are the DateTime pairs for flags 12 to 26, values 115 to 129. A null
+                     // value with a zero flag throws NullReferenceException while unboxing.
+                     if ( ((short)parms[12]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[115]);
+                     }
+                     if ( ((short)parms[13]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[116]);
+                     }
+                     if ( ((short)parms[14]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[117]);
+                     }
+                     if ( ((short)parms[15]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[118]);
+                     }
+                     if ( ((short)parms[16]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[119]);
+                     }
+                     if ( ((short)parms[17]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[120]);
+                     }
+                     if ( ((short)parms[18]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[121]);
+                     }
+                     if ( ((short)parms[19]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[122]);
+                     }
+                     if ( ((short)parms[20]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[123]);
+                     }
+                     if ( ((short)parms[21]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[124]);
+                     }
+                     if ( ((short)parms[22]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[125]);
+                     }
+                     if ( ((short)parms[23]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[126]);
+                     }
+                     if ( ((short)parms[24]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[127]);
+                     }
+                     if ( ((short)parms[25]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[128]);
+                     }
+                     if ( ((short)parms[26]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[129]);
+                     }
+                     // These are the long pairs for flags 27 to 29, values 130 to 132. With every
+                     // earlier flag zero, parms[132] lands at position 30.
+                     if ( ((short)parms[27]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[130]);
+                     }
+                     if ( ((short)parms[28]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[131]);
+                     }
+                     if ( ((short)parms[29]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[132]);
+                     }
+                     // These are the text pairs for flags 30 to 37, values 133 to 140.
+                     if ( ((short)parms[30]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[133]);
+                     }
+                     if ( ((short)parms[31]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[134]);
+                     }
+                     if ( ((short)parms[32]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[135]);
+                     }
+                     if ( ((short)parms[33]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[136]);
+                     }
+                     if ( ((short)parms[34]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[137]);
+                     }
+                     if ( ((short)parms[35]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[138]);
+                     }
+                     if ( ((short)parms[36]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[139]);
+                     }
+                     if ( ((short)parms[37]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[140]);
+                     }
+                     // These are the DateTime pairs for flags 38 to 52, values 141 to 155. With
+                     // every earlier flag nonzero, parms[141] is bound at position 1.
+                     if ( ((short)parms[38]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[141]);
+                     }
+                     if ( ((short)parms[39]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[142]);
+                     }
+                     if ( ((short)parms[40]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[143]);
+                     }
+                     if ( ((short)parms[41]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[144]);
+                     }
+                     if ( ((short)parms[42]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[145]);
+                     }
+                     if ( ((short)parms[43]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[146]);
+                     }
+                     if ( ((short)parms[44]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[147]);
+                     }
+                     if ( ((short)parms[45]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[148]);
+                     }
+                     if ( ((short)parms[46]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[149]);
+                     }
+                     if ( ((short)parms[47]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[150]);
+                     }
+                     if ( ((short)parms[48]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[151]);
+                     }
+                     if ( ((short)parms[49]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[152]);
+                     }
+                     if ( ((short)parms[50]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[153]);
+                     }
+                     if ( ((short)parms[51]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[154]);
+                     }
+                     if ( ((short)parms[52]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[155]);
+                     }
+                     // These are the long pairs for flags 53 to 55, values 156 to 158.
+                     if ( ((short)parms[53]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[156]);
+                     }
+                     if ( ((short)parms[54]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[157]);
+                     }
+                     if ( ((short)parms[55]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[158]);
+                     }
+                     // These are the text pairs for flags 56 to 63, values 159 to 166.
+                     if ( ((short)parms[56]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[159]);
+                     }
+                     if ( ((short)parms[57]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[160]);
+                     }
+                     if ( ((short)parms[58]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[161]);
+                     }
+                     if ( ((short)parms[59]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[162]);
+                     }
+                     if ( ((short)parms[60]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[163]);
+                     }
+                     if ( ((short)parms[61]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[164]);
+                     }
+                     if ( ((short)parms[62]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[165]);
+                     }
+                     if ( ((short)parms[63]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[166]);
+                     }
+                     // These are the DateTime pairs for flags 64 to 78, values 167 to 181.
+                     if ( ((short)parms[64]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[167]);
+                     }
+                     if ( ((short)parms[65]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[168]);
+                     }
+                     if ( ((short)parms[66]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[169]);
+                     }
+                     if ( ((short)parms[67]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[170]);
+                     }
+                     if ( ((short)parms[68]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[171]);
+                     }
+                     if ( ((short)parms[69]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[172]);
+                     }
+                     if ( ((short)parms[70]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[173]);
+                     }
+                     if ( ((short)parms[71]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[174]);
+                     }
+                     if ( ((short)parms[72]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[175]);
+                     }
+                     if ( ((short)parms[73]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[176]);
+                     }
+                     if ( ((short)parms[74]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[177]);
+                     }
+                     if ( ((short)parms[75]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[178]);
+                     }
+                     if ( ((short)parms[76]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[179]);
+                     }
+                     if ( ((short)parms[77]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[180]);
+                     }
+                     if ( ((short)parms[78]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[181]);
+                     }
+                     // These are the text pairs for flags 79 to 88, values 182 to 191. With flags
+                     // 0 to 78 all zero, parms[182] takes position 80.
+                     if ( ((short)parms[79]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[182]);
+                     }
+                     if ( ((short)parms[80]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[183]);
+                     }
+                     if ( ((short)parms[81]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[184]);
+                     }
+                     if ( ((short)parms[82]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[185]);
+                     }
+                     if ( ((short)parms[83]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[186]);
+                     }
+                     if ( ((short)parms[84]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[187]);
+                     }
+                     if ( ((short)parms[85]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[188]);
+                     }
+                     if ( ((short)parms[86]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[189]);
+                     }
+                     if ( ((short)parms[87]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[190]);
+                     }
+                     if ( ((short)parms[88]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[191]);
+                     }
+                     // These are the DateTime pairs for flags 89 and 90, values 192 and 193.
+                     if ( ((short)parms[89]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[192]);
+                     }
+                     if ( ((short)parms[90]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[193]);
+                     }
+                     // These are the text pairs for flags 91 to 94, values 194 to 197.
+                     if ( ((short)parms[91]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[194]);
+                     }
+                     if ( ((short)parms[92]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[195]);
+                     }
+                     if ( ((short)parms[93]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[196]);
+                     }
+                     if ( ((short)parms[94]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[197]);
+                     }
+                     // These are the decimal pairs for flags 95 to 98, values 198 to 201. Each
+                     // must be a boxed decimal when its flag is zero.
+                     if ( ((short)parms[95]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[198]);
+                     }
+                     if ( ((short)parms[96]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[199]);
+                     }
+                     if ( ((short)parms[97]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[200]);
+                     }
+                     if ( ((short)parms[98]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[201]);
+                     }
+                     // These are the DateTime pairs for flags 99 and 100, values 202 and 203.
+                     if ( ((short)parms[99]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[202]);
+                     }
+                     if ( ((short)parms[100]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[203]);
+                     }
+                     // These are the text pairs for flags 101 and 102, values 204 and 205.
+                     if ( ((short)parms[101]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[204]);
+                     }
+                     if ( ((short)parms[102]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[205]);
+                     }
+                     // For cursor 1, idx now equals the count of zero flags, from 0 to 103.
+                     break;
+                  // Cursor 2 binds the same pairs in the same order. For example, with only flags
+                  // 0, 27 and 53 zero, the longs in parms[103], parms[130] and parms[156] take
+                  // positions 1, 2 and 3.
+                  case 2 :
+                     // Numbering for cursor 2 restarts at 1.
+                     idx = (short)(0) ;
+                     // The first long filter, value 103, is bound only when this flag is zero.
+                     if ( ((short)parms[0]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[103]);
+                     }
+                     if ( ((short)parms[1]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[104]);
+                     }
+                     if ( ((short)parms[2]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[105]);
+                     }
+                     if ( ((short)parms[3]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[106]);
+                     }
+                     // These are the text pairs for flags 4 to 11, values 107 to 114. A null
+                     // string passes the cast and reaches SetParameter unchanged.
+                     if ( ((short)parms[4]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[107]);
+                     }
+                     if ( ((short)parms[5]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[108]);
+                     }
+                     if ( ((short)parms[6]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[109]);
+                     }
+                     if ( ((short)parms[7]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[110]);
+                     }
+                     if ( ((short)parms[8]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[111]);
+                     }
+                     if ( ((short)parms[9]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[112]);
+                     }
+                     if ( ((short)parms[10]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[113]);
+                     }
+                     if ( ((short)parms[11]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[114]);
+                     }
+                     // These are the DateTime pairs for flags 12 to 26, values 115 to 129. These
+                     // fifteen positions shift left by one for every nonzero flag among 0 to 11.
+                     if ( ((short)parms[12]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[115]);
+                     }
+                     if ( ((short)parms[13]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[116]);
+                     }
+                     if ( ((short)parms[14]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[117]);
+                     }
+                     if ( ((short)parms[15]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[118]);
+                     }
+                     if ( ((short)parms[16]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[119]);
+                     }
+                     if ( ((short)parms[17]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[120]);
+                     }
+                     if ( ((short)parms[18]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[121]);
+                     }
+                     if ( ((short)parms[19]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[122]);
+                     }
+                     if ( ((short)parms[20]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[123]);
+                     }
+                     if ( ((short)parms[21]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[124]);
+                     }
+                     if ( ((short)parms[22]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[125]);
+                     }
+                     if ( ((short)parms[23]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[126]);
+                     }
+                     if ( ((short)parms[24]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[127]);
+                     }
+                     if ( ((short)parms[25]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[128]);
+                     }
+                     if ( ((short)parms[26]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[129]);
+                     }
+                     // These are the long pairs for flags 27 to 29, values 130 to 132.
+                     if ( ((short)parms[27]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[130]);
+                     }
+                     if ( ((short)parms[28]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[131]);
+                     }
+                     if ( ((short)parms[29]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[132]);
+                     }
+                     // These are the text pairs for flags 30 to 37, values 133 to 140.
+                     if ( ((short)parms[30]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[133]);
+                     }
+                     if ( ((short)parms[31]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[134]);
+                     }
+                     if ( ((short)parms[32]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[135]);
+                     }
+                     if ( ((short)parms[33]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[136]);
+                     }
+                     if ( ((short)parms[34]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[137]);
+                     }
+                     if ( ((short)parms[35]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[138]);
+                     }
+                     if ( ((short)parms[36]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[139]);
+                     }
+                     if ( ((short)parms[37]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[140]);
+                     }
+                     // These are the DateTime pairs for flags 38 to 52, values 141 to 155.
+                     if ( ((short)parms[38]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[141]);
+                     }
+                     if ( ((short)parms[39]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[142]);
+                     }
+                     if ( ((short)parms[40]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[143]);
+                     }
+                     if ( ((short)parms[41]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[144]);
+                     }
+                     if ( ((short)parms[42]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[145]);
+                     }
+                     if ( ((short)parms[43]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[146]);
+                     }
+                     if ( ((short)parms[44]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[147]);
+                     }
+                     if ( ((short)parms[45]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[148]);
+                     }
+                     if ( ((short)parms[46]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[149]);
+                     }
+                     if ( ((short)parms[47]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[150]);
+                     }
+                     if ( ((short)parms[48]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[151]);
+                     }
+                     if ( ((short)parms[49]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[152]);
+                     }
+                     if ( ((short)parms[50]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[153]);
+                     }
+                     if ( ((short)parms[51]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[154]);
+                     }
+                     if ( ((short)parms[52]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[155]);
+                     }
+                     // These are the long pairs for flags 53 to 55, values 156 to 158. With flags
+                     // 0 to 52 all zero, parms[156] takes position 54.
+                     if ( ((short)parms[53]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[156]);
+                     }
+                     if ( ((short)parms[54]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[157]);
+                     }
+                     if ( ((short)parms[55]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[158]);
+                     }
+                     // These are the text pairs for flags 56 to 63, values 159 to 166.
+                     if ( ((short)parms[56]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[159]);
+                     }
+                     if ( ((short)parms[57]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[160]);
+                     }
+                     if ( ((short)parms[58]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[161]);
+                     }
+                     if ( ((short)parms[59]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[162]);
+                     }
+                     if ( ((short)parms[60]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[163]);
+                     }
+                     if ( ((short)parms[61]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[164]);
+                     }
+                     if ( ((short)parms[62]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[165]);
+                     }
+                     if ( ((short)parms[63]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[166]);
+                     }
+                     // These are the DateTime pairs for flags 64 to 78, values 167 to 181.
+                     if ( ((short)parms[64]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[167]);
+                     }
+                     if ( ((short)parms[65]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[168]);
+                     }
+                     if ( ((short)parms[66]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[169]);
+                     }
+                     if ( ((short)parms[67]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[170]);
+                     }
+                     if ( ((short)parms[68]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[171]);
+                     }
+                     if ( ((short)parms[69]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[172]);
+                     }
+                     if ( ((short)parms[70]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[173]);
+                     }
+                     if ( ((short)parms[71]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[174]);
+                     }
+                     if ( ((short)parms[72]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[175]);
+                     }
+                     if ( ((short)parms[73]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[176]);
+                     }
+                     if ( ((short)parms[74]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[177]);
+                     }
+                     if ( ((short)parms[75]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[178]);
+                     }
+                     if ( ((short)parms[76]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[179]);
+                     }
+                     if ( ((short)parms[77]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[180]);
+                     }
+                     if ( ((short)parms[78]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[181]);
+                     }
+                     // These are the text pairs for flags 79 to 88, values 182 to 191.
+                     if ( ((short)parms[79]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[182]);
+                     }
+                     if ( ((short)parms[80]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[183]);
+                     }
+                     if ( ((short)parms[81]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[184]);
+                     }
+                     if ( ((short)parms[82]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[185]);
+                     }
+                     if ( ((short)parms[83]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[186]);
+                     }
+                     if ( ((short)parms[84]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[187]);
+                     }
+                     if ( ((short)parms[85]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[188]);
+                     }
+                     if ( ((short)parms[86]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[189]);
+                     }
+                     if ( ((short)parms[87]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[190]);
+                     }
+                     if ( ((short)parms[88]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[191]);
+                     }
+                     // These are the DateTime pairs for flags 89 and 90, values 192 and 193.
+                     if ( ((short)parms[89]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[192]);
+                     }
+                     if ( ((short)parms[90]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[193]);
+                     }
+                     // These are the text pairs for flags 91 to 94, values 194 to 197.
+                     if ( ((short)parms[91]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[194]);
+                     }
+                     if ( ((short)parms[92]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[195]);
+                     }
+                     if ( ((short)parms[93]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[196]);
+                     }
+                     if ( ((short)parms[94]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[197]);
+                     }
+                     // These are the decimal pairs for flags 95 to 98, values 198 to 201. A boxed
+                     // double here throws InvalidCastException when the flag is zero.
+                     if ( ((short)parms[95]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[198]);
+                     }
+                     if ( ((short)parms[96]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[199]);
+                     }
+                     if ( ((short)parms[97]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[200]);
+                     }
+                     if ( ((short)parms[98]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[201]);
+                     }
+                     // These are the DateTime pairs for flags 99 and 100, values 202 and 203.
+                     if ( ((short)parms[99]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[202]);
+                     }
+                     if ( ((short)parms[100]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[203]);
+                     }
+                     // These are the text pairs for flags 101 and 102, values 204 and 205.
+                     if ( ((short)parms[101]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[204]);
+                     }
+                     // This is the final pair for cursor 2. With all flags zero it is position
+                     // 103.
+                     if ( ((short)parms[102]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[205]);
+                     }
+                     // For cursor 2, the bound count equals the zero-flag count.
+                     break;
+                  // Cursor 3 uses the same 103 pairs and order. For example, with flags 12 and 13
+                  // zero and all others nonzero, parms[115] and parms[116] take positions 1 and 2.
+                  case 3 :
+                     // Numbering for cursor 3 restarts at 1.
+                     idx = (short)(0) ;
+                     // A nonzero flag here skips parms[103] entirely. The next zero flag then gets
+                     // position 1.
+                     if ( ((short)parms[0]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[103]);
+                     }
+                     if ( ((short)parms[1]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[104]);
+                     }
+                     if ( ((short)parms[2]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[105]);
+                     }
+                     if ( ((short)parms[3]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[106]);
+                     }
+                     // These are the text pairs for flags 4 to 11, values 107 to 114.
+                     if ( ((short)parms[4]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[107]);
+                     }
+                     if ( ((short)parms[5]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[108]);
+                     }
+                     if ( ((short)parms[6]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[109]);
+                     }
+                     if ( ((short)parms[7]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[110]);
+                     }
+                     if ( ((short)parms[8]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[111]);
+                     }
+                     if ( ((short)parms[9]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[112]);
+                     }
+                     if ( ((short)parms[10]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[113]);
+                     }
+                     if ( ((short)parms[11]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[114]);
+                     }
+                     // These are the DateTime pairs for flags 12 to 26, values 115 to 129.
+                     if ( ((short)parms[12]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[115]);
+                     }
+                     if ( ((short)parms[13]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[116]);
+                     }
+                     if ( ((short)parms[14]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[117]);
+                     }
+                     if ( ((short)parms[15]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[118]);
+                     }
+                     if ( ((short)parms[16]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[119]);
+                     }
+                     if ( ((short)parms[17]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[120]);
+                     }
+                     if ( ((short)parms[18]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[121]);
+                     }
+                     if ( ((short)parms[19]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[122]);
+                     }
+                     if ( ((short)parms[20]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[123]);
+                     }
+                     if ( ((short)parms[21]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[124]);
+                     }
+                     if ( ((short)parms[22]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[125]);
+                     }
+                     if ( ((short)parms[23]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[126]);
+                     }
+                     if ( ((short)parms[24]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[127]);
+                     }
+                     if ( ((short)parms[25]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[128]);
+                     }
+                     if ( ((short)parms[26]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[129]);
+                     }
+                     // These are the long pairs for flags 27 to 29, values 130 to 132.
+                     if ( ((short)parms[27]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[130]);
+                     }
+                     if ( ((short)parms[28]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[131]);
+                     }
+                     if ( ((short)parms[29]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[132]);
+                     }
+                     // These are the text pairs for flags 30 to 37, values 133 to 140. With flags
+                     // 0 to 29 all zero, parms[133] takes position 31.
+                     if ( ((short)parms[30]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[133]);
+                     }
+                     if ( ((short)parms[31]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[134]);
+                     }
+                     if ( ((short)parms[32]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[135]);
+                     }
+                     if ( ((short)parms[33]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[136]);
+                     }
+                     if ( ((short)parms[34]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[137]);
+                     }
+                     if ( ((short)parms[35]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[138]);
+                     }
+                     if ( ((short)parms[36]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[139]);
+                     }
+                     if ( ((short)parms[37]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[140]);
+                     }
+                     // These are the DateTime pairs for flags 38 to 52, values 141 to 155.
+                     if ( ((short)parms[38]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[141]);
+                     }
+                     if ( ((short)parms[39]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[142]);
+                     }
+                     if ( ((short)parms[40]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[143]);
+                     }
+                     if ( ((short)parms[41]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[144]);
+                     }
+                     if ( ((short)parms[42]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[145]);
+                     }
+                     if ( ((short)parms[43]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[146]);
+                     }
+                     if ( ((short)parms[44]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[147]);
+                     }
+                     if ( ((short)parms[45]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[148]);
+                     }
+                     if ( ((short)parms[46]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[149]);
+                     }
+                     if ( ((short)parms[47]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[150]);
+                     }
+                     if ( ((short)parms[48]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[151]);
+                     }
+                     if ( ((short)parms[49]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[152]);
+                     }
+                     if ( ((short)parms[50]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[153]);
+                     }
+                     if ( ((short)parms[51]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[154]);
+                     }
+                     if ( ((short)parms[52]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[155]);
+                     }
+                     // These are the long pairs for flags 53 to 55, values 156 to 158.
+                     if ( ((short)parms[53]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[156]);
+                     }
+                     if ( ((short)parms[54]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[157]);
+                     }
+                     if ( ((short)parms[55]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[158]);
+                     }
+                     // These are the text pairs for flags 56 to 63, values 159 to 166.
+                     if ( ((short)parms[56]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[159]);
+                     }
+                     if ( ((short)parms[57]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[160]);
+                     }
+                     if ( ((short)parms[58]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[161]);
+                     }
+                     if ( ((short)parms[59]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[162]);
+                     }
+                     if ( ((short)parms[60]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[163]);
+                     }
+                     if ( ((short)parms[61]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[164]);
+                     }
+                     if ( ((short)parms[62]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[165]);
+                     }
+                     if ( ((short)parms[63]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[166]);
+                     }
+                     // These are the DateTime pairs for flags 64 to 78, values 167 to 181. With
+                     // flags 0 to 63 all zero, parms[167] takes position 65.
+                     if ( ((short)parms[64]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[167]);
+                     }
+                     if ( ((short)parms[65]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[168]);
+                     }
+                     if ( ((short)parms[66]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[169]);
+                     }
+                     if ( ((short)parms[67]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[170]);
+                     }
+                     if ( ((short)parms[68]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[171]);
+                     }
+                     if ( ((short)parms[69]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[172]);
+                     }
+                     if ( ((short)parms[70]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[173]);
+                     }
+                     if ( ((short)parms[71]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[174]);
+                     }
+                     if ( ((short)parms[72]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[175]);
+                     }
+                     if ( ((short)parms[73]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[176]);
+                     }
+                     if ( ((short)parms[74]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[177]);
+                     }
+                     if ( ((short)parms[75]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[178]);
+                     }
+                     if ( ((short)parms[76]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[179]);
+                     }
+                     if ( ((short)parms[77]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[180]);
+                     }
+                     if ( ((short)parms[78]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[181]);
+                     }
+                     // These are the text pairs for flags 79 to 88, values 182 to 191.
+                     if ( ((short)parms[79]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[182]);
+                     }
+                     if ( ((short)parms[80]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[183]);
+                     }
+                     if ( ((short)parms[81]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[184]);
+                     }
+                     if ( ((short)parms[82]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[185]);
+                     }
+                     if ( ((short)parms[83]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[186]);
+                     }
+                     if ( ((short)parms[84]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[187]);
+                     }
+                     if ( ((short)parms[85]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[188]);
+                     }
+                     if ( ((short)parms[86]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[189]);
+                     }
+                     if ( ((short)parms[87]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[190]);
+                     }
+                     if ( ((short)parms[88]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[191]);
+                     }
+                     // These are the DateTime pairs for flags 89 and 90, values 192 and 193.
+                     if ( ((short)parms[89]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[192]);
+                     }
+                     if ( ((short)parms[90]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[193]);
+                     }
+                     // These are the text pairs for flags 91 to 94, values 194 to 197.
+                     if ( ((short)parms[91]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[194]);
+                     }
+                     if ( ((short)parms[92]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[195]);
+                     }
+                     if ( ((short)parms[93]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[196]);
+                     }
+                     if ( ((short)parms[94]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[197]);
+                     }
+                     // These are the decimal pairs for flags 95 to 98, values 198 to 201.
+                     if ( ((short)parms[95]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[198]);
+                     }
+                     if ( ((short)parms[96]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[199]);
+                     }
+                     if ( ((short)parms[97]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[200]);
+                     }
+                     if ( ((short)parms[98]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[201]);
+                     }
+                     // These are the DateTime pairs for flags 99 and 100, values 202 and 203.
+                     if ( ((short)parms[99]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[202]);
+                     }
+                     if ( ((short)parms[100]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[203]);
+                     }
+                     // These are the text pairs for flags 101 and 102, values 204 and 205.
+                     if ( ((short)parms[101]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[204]);
+                     }
+                     // This is the last pair for cursor 3.
+                     if ( ((short)parms[102]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[205]);
+                     }
+                     // For cursor 3, idx ends between 0 and 103.
+                     break;
+                  // Cursor 4 binds the same pairs in the same order. For example, with only flags
+                  // 95 to 98 zero, the four decimals in parms[198] to parms[201] take positions 1
+                  // to 4.
+                  case 4 :
+                     // Numbering for cursor 4 restarts at 1.
+                     idx = (short)(0) ;
+                     // The first flag of cursor 4 must be a boxed short, as in every case.
+                     if ( ((short)parms[0]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[103]);
+                     }
+                     if ( ((short)parms[1]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[104]);
+                     }
+                     if ( ((short)parms[2]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[105]);
+                     }
+                     if ( ((short)parms[3]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[106]);
+                     }
+                     // These are the text pairs for flags 4 to 11, values 107 to 114.
+                     if ( ((short)parms[4]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[107]);
+                     }
+                     if ( ((short)parms[5]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[108]);
+                     }
+                     if ( ((short)parms[6]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[109]);
+                     }
+                     if ( ((short)parms[7]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[110]);
+                     }
+                     if ( ((short)parms[8]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[111]);
+                     }
+                     if ( ((short)parms[9]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[112]);
+                     }
+                     if ( ((short)parms[10]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[113]);
+                     }
+                     if ( ((short)parms[11]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[114]);
+                     }
+                     // These are the DateTime pairs for flags 12 to 26, values 115 to 129.
+                     if ( ((short)parms[12]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[115]);
+                     }
+                     if ( ((short)parms[13]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[116]);
+                     }
+                     if ( ((short)parms[14]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[117]);
+                     }
+                     if ( ((short)parms[15]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[118]);
+                     }
+                     if ( ((short)parms[16]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[119]);
+                     }
+                     if ( ((short)parms[17]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[120]);
+                     }
+                     if ( ((short)parms[18]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[121]);
+                     }
+                     if ( ((short)parms[19]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[122]);
+                     }
+                     if ( ((short)parms[20]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[123]);
+                     }
+                     if ( ((short)parms[21]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[124]);
+                     }
+                     if ( ((short)parms[22]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[125]);
+                     }
+                     if ( ((short)parms[23]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[126]);
+                     }
+                     if ( ((short)parms[24]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[127]);
+                     }
+                     if ( ((short)parms[25]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[128]);
+                     }
+                     if ( ((short)parms[26]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[129]);
+                     }
+                     // These are the long pairs for flags 27 to 29, values 130 to 132.
+                     if ( ((short)parms[27]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[130]);
+                     }
+                     if ( ((short)parms[28]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[131]);
+                     }
+                     if ( ((short)parms[29]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[132]);
+                     }
+                     // These are the text pairs for flags 30 to 37, values 133 to 140.
+                     if ( ((short)parms[30]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[133]);
+                     }
+                     if ( ((short)parms[31]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[134]);
+                     }
+                     if ( ((short)parms[32]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[135]);
+                     }
+                     if ( ((short)parms[33]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[136]);
+                     }
+                     if ( ((short)parms[34]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[137]);
+                     }
+                     if ( ((short)parms[35]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[138]);
+                     }
+                     if ( ((short)parms[36]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[139]);
+                     }
+                     if ( ((short)parms[37]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[140]);
+                     }
+                     // These are the DateTime pairs for flags 38 to 52, values 141 to 155. With
+                     // flags 0 to 37 all zero, parms[141] takes position 39.
+                     if ( ((short)parms[38]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[141]);
+                     }
+                     if ( ((short)parms[39]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[142]);
+                     }
+                     if ( ((short)parms[40]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[143]);
+                     }
+                     if ( ((short)parms[41]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[144]);
+                     }
+                     if ( ((short)parms[42]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[145]);
+                     }
+                     if ( ((short)parms[43]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[146]);
+                     }
+                     if ( ((short)parms[44]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[147]);
+                     }
+                     if ( ((short)parms[45]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[148]);
+                     }
+                     if ( ((short)parms[46]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[149]);
+                     }
+                     if ( ((short)parms[47]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[150]);
+                     }
+                     if ( ((short)parms[48]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[151]);
+                     }
+                     if ( ((short)parms[49]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[152]);
+                     }
+                     if ( ((short)parms[50]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[153]);
+                     }
+                     if ( ((short)parms[51]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[154]);
+                     }
+                     if ( ((short)parms[52]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[155]);
+                     }
+                     // These are the long pairs for flags 53 to 55, values 156 to 158.
+                     if ( ((short)parms[53]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[156]);
+                     }
+                     if ( ((short)parms[54]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[157]);
+                     }
+                     if ( ((short)parms[55]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[158]);
+                     }
+                     // These are the text pairs for flags 56 to 63, values 159 to 166.
+                     if ( ((short)parms[56]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[159]);
+                     }
+                     if ( ((short)parms[57]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[160]);
+                     }
+                     if ( ((short)parms[58]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[161]);
+                     }
+                     if ( ((short)parms[59]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[162]);
+                     }
+                     if ( ((short)parms[60]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[163]);
+                     }
+                     if ( ((short)parms[61]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[164]);
+                     }
+                     if ( ((short)parms[62]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[165]);
+                     }
+                     if ( ((short)parms[63]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[166]);
+                     }
+                     // These are the DateTime pairs for flags 64 to 78, values 167 to 181.
+                     if ( ((short)parms[64]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[167]);
+                     }
+                     if ( ((short)parms[65]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[168]);
+                     }
+                     if ( ((short)parms[66]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[169]);
+                     }
+                     if ( ((short)parms[67]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[170]);
+                     }
+                     if ( ((short)parms[68]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[171]);
+                     }
+                     if ( ((short)parms[69]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[172]);
+                     }
+                     if ( ((short)parms[70]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[173]);
+                     }
+                     if ( ((short)parms[71]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[174]);
+                     }
+                     if ( ((short)parms[72]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[175]);
+                     }
+                     if ( ((short)parms[73]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[176]);
+                     }
+                     if ( ((short)parms[74]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[177]);
+                     }
+                     if ( ((short)parms[75]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[178]);
+                     }
+                     if ( ((short)parms[76]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[179]);
+                     }
+                     if ( ((short)parms[77]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[180]);
+                     }
+                     if ( ((short)parms[78]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[181]);
+                     }
+                     // These are the text pairs for flags 79 to 88, values 182 to 191.
+                     if ( ((short)parms[79]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[182]);
+                     }
+                     if ( ((short)parms[80]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[183]);
+                     }
+                     if ( ((short)parms[81]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[184]);
+                     }
+                     if ( ((short)parms[82]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[185]);
+                     }
+                     if ( ((short)parms[83]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[186]);
+                     }
+                     if ( ((short)parms[84]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[187]);
+                     }
+                     if ( ((short)parms[85]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[188]);
+                     }
+                     if ( ((short)parms[86]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[189]);
+                     }
+                     if ( ((short)parms[87]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[190]);
+                     }
+                     if ( ((short)parms[88]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[191]);
+                     }
+                     // These are the DateTime pairs for flags 89 and 90, values 192 and 193. With
+                     // flags 0 to 88 all zero, parms[192] takes position 90.
+                     if ( ((short)parms[89]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[192]);
+                     }
+                     if ( ((short)parms[90]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[193]);
+                     }
+                     // These are the text pairs for flags 91 to 94, values 194 to 197.
+                     if ( ((short)parms[91]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[194]);
+                     }
+                     if ( ((short)parms[92]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[195]);
+                     }
+                     if ( ((short)parms[93]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[196]);
+                     }
+                     if ( ((short)parms[94]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[197]);
+                     }
+                     // These are the decimal pairs for flags 95 to 98, values 198 to 201.
+                     if ( ((short)parms[95]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[198]);
+                     }
+                     if ( ((short)parms[96]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[199]);
+                     }
+                     if ( ((short)parms[97]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[200]);
+                     }
+                     if ( ((short)parms[98]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[201]);
+                     }
+                     // These are the DateTime pairs for flags 99 and 100, values 202 and 203.
+                     if ( ((short)parms[99]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[202]);
+                     }
+                     if ( ((short)parms[100]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[203]);
+                     }
+                     // These are the text pairs for flags 101 and 102, values 204 and 205.
+                     if ( ((short)parms[101]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[204]);
+                     }
+                     // This is the last pair for cursor 4.
+                     if ( ((short)parms[102]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[205]);
+                     }
+                     // For cursor 4, the bound count equals the zero-flag count.
+                     break;
+                  // Cursor 5 uses the same pairs and order. For example, with only flags 101 and
+                  // 102 zero, parms[204] and parms[205] take positions 1 and 2.
+                  case 5 :
+                     // Numbering for cursor 5 restarts at 1.
+                     idx = (short)(0) ;
+                     // The long in parms[103] is bound only when the flag at index 0 is zero.
+                     if ( ((short)parms[0]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[103]);
+                     }
+                     if ( ((short)parms[1]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[104]);
+                     }
+                     if ( ((short)parms[2]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[105]);
+                     }
+                     if ( ((short)parms[3]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[106]);
+                     }
+                     // These are the text pairs for flags 4 to 11, values 107 to 114.
+                     if ( ((short)parms[4]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[107]);
+                     }
+                     if ( ((short)parms[5]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[108]);
+                     }
+                     if ( ((short)parms[6]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[109]);
+                     }
+                     if ( ((short)parms[7]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[110]);
+                     }
+                     if ( ((short)parms[8]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[111]);
+                     }
+                     if ( ((short)parms[9]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[112]);
+                     }
+                     if ( ((short)parms[10]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[113]);
+                     }
+                     if ( ((short)parms[11]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[114]);
+                     }
+                     // These are the DateTime pairs for flags 12 to 26, values 115 to 129. A null
+                     // value is only harmless when its flag is nonzero.
+                     if ( ((short)parms[12]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[115]);
+                     }
+                     if ( ((short)parms[13]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[116]);
+                     }
+                     if ( ((short)parms[14]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[117]);
+                     }
+                     if ( ((short)parms[15]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[118]);
+                     }
+                     if ( ((short)parms[16]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[119]);
+                     }
+                     if ( ((short)parms[17]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[120]);
+                     }
+                     if ( ((short)parms[18]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[121]);
+                     }
+                     if ( ((short)parms[19]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[122]);
+                     }
+                     if ( ((short)parms[20]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[123]);
+                     }
+                     if ( ((short)parms[21]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[124]);
+                     }
+                     if ( ((short)parms[22]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[125]);
+                     }
+                     if ( ((short)parms[23]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[126]);
+                     }
+                     if ( ((short)parms[24]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[127]);
+                     }
+                     if ( ((short)parms[25]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[128]);
+                     }
+                     if ( ((short)parms[26]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[129]);
+                     }
+                     // These are the long pairs for flags 27 to 29, values 130 to 132.
+                     if ( ((short)parms[27]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[130]);
+                     }
+                     if ( ((short)parms[28]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[131]);
+                     }
+                     if ( ((short)parms[29]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[132]);
+                     }
+                     // These are the text pairs for flags 30 to 37, values 133 to 140.
+                     if ( ((short)parms[30]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[133]);
+                     }
+                     if ( ((short)parms[31]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[134]);
+                     }
+                     if ( ((short)parms[32]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[135]);
+                     }
+                     if ( ((short)parms[33]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[136]);
+                     }
+                     if ( ((short)parms[34]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[137]);
+                     }
+                     if ( ((short)parms[35]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[138]);
+                     }
+                     if ( ((short)parms[36]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[139]);
+                     }
+                     if ( ((short)parms[37]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[140]);
+                     }
+                     // These are the DateTime pairs for flags 38 to 52, values 141 to 155.
+                     if ( ((short)parms[38]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[141]);
+                     }
+                     if ( ((short)parms[39]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[142]);
+                     }
+                     if ( ((short)parms[40]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[143]);
+                     }
+                     if ( ((short)parms[41]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[144]);
+                     }
+                     if ( ((short)parms[42]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[145]);
+                     }
+                     if ( ((short)parms[43]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[146]);
+                     }
+                     if ( ((short)parms[44]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[147]);
+                     }
+                     if ( ((short)parms[45]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[148]);
+                     }
+                     if ( ((short)parms[46]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[149]);
+                     }
+                     if ( ((short)parms[47]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[150]);
+                     }
+                     if ( ((short)parms[48]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[151]);
+                     }
+                     if ( ((short)parms[49]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[152]);
+                     }
+                     if ( ((short)parms[50]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[153]);
+                     }
+                     if ( ((short)parms[51]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[154]);
+                     }
+                     if ( ((short)parms[52]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[155]);
+                     }
+                     // These are the long pairs for flags 53 to 55, values 156 to 158.
+                     if ( ((short)parms[53]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[156]);
+                     }
+                     if ( ((short)parms[54]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[157]);
+                     }
+                     if ( ((short)parms[55]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[158]);
+                     }
+                     // These are the text pairs for flags 56 to 63, values 159 to 166. With flags
+                     // 0 to 55 all zero, parms[159] takes position 57.
+                     if ( ((short)parms[56]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[159]);
+                     }
+                     if ( ((short)parms[57]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[160]);
+                     }
+                     if ( ((short)parms[58]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[161]);
+                     }
+                     if ( ((short)parms[59]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[162]);
+                     }
+                     if ( ((short)parms[60]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[163]);
+                     }
+                     if ( ((short)parms[61]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[164]);
+                     }
+                     if ( ((short)parms[62]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[165]);
+                     }
+                     if ( ((short)parms[63]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[166]);
+                     }
+                     // These are the DateTime pairs for flags 64 to 78, values 167 to 181.
+                     if ( ((short)parms[64]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[167]);
+                     }
+                     if ( ((short)parms[65]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[168]);
+                     }
+                     if ( ((short)parms[66]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[169]);
+                     }
+                     if ( ((short)parms[67]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[170]);
+                     }
+                     if ( ((short)parms[68]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[171]);
+                     }
+                     if ( ((short)parms[69]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[172]);
+                     }
+                     if ( ((short)parms[70]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[173]);
+                     }
+                     if ( ((short)parms[71]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[174]);
+                     }
+                     if ( ((short)parms[72]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[175]);
+                     }
+                     if ( ((short)parms[73]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[176]);
+                     }
+                     if ( ((short)parms[74]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[177]);
+                     }
+                     if ( ((short)parms[75]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[178]);
+                     }
+                     if ( ((short)parms[76]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[179]);
+                     }
+                     if ( ((short)parms[77]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[180]);
+                     }
+                     if ( ((short)parms[78]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[181]);
+                     }
+                     // These are the text pairs for flags 79 to 88, values 182 to 191.
+                     if ( ((short)parms[79]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[182]);
+                     }
+                     if ( ((short)parms[80]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[183]);
+                     }
+                     if ( ((short)parms[81]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[184]);
+                     }
+                     if ( ((short)parms[82]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[185]);
+                     }
+                     if ( ((short)parms[83]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[186]);
+                     }
+                     if ( ((short)parms[84]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[187]);
+                     }
+                     if ( ((short)parms[85]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[188]);
+                     }
+                     if ( ((short)parms[86]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[189]);
+                     }
+                     if ( ((short)parms[87]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[190]);
+                     }
+                     if ( ((short)parms[88]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[191]);
+                     }
+                     // These are the DateTime pairs for flags 89 and 90, values 192 and 193.
+                     if ( ((short)parms[89]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[192]);
+                     }
+                     if ( ((short)parms[90]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[193]);
+                     }
+                     // These are the text pairs for flags 91 to 94, values 194 to 197. With flags
+                     // 0 to 90 all zero, parms[194] takes position 92.
+                     if ( ((short)parms[91]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[194]);
+                     }
+                     if ( ((short)parms[92]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[195]);
+                     }
+                     if ( ((short)parms[93]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[196]);
+                     }
+                     if ( ((short)parms[94]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[197]);
+                     }
+                     // These are the decimal pairs for flags 95 to 98, values 198 to 201.
+                     if ( ((short)parms[95]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[198]);
+                     }
+                     if ( ((short)parms[96]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[199]);
+                     }
+                     if ( ((short)parms[97]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[200]);
+                     }
+                     if ( ((short)parms[98]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[201]);
+                     }
+                     // These are the DateTime pairs for flags 99 and 100, values 202 and 203.
+                     if ( ((short)parms[99]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[202]);
+                     }
+                     if ( ((short)parms[100]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[203]);
+                     }
+                     // These are the text pairs for flags 101 and 102, values 204 and 205.
+                     if ( ((short)parms[101]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[204]);
+                     }
+                     // This is the last pair for cursor 5.
+                     if ( ((short)parms[102]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[205]);
+                     }
+                     // For cursor 5, idx ends between 0 and 103.
+                     break;
+                  // Cursor 6 binds the same pairs in the same order. For example, with only flags
+                  // 3 and 30 zero, the long in parms[106] takes position 1 and the text in
+                  // parms[133] position 2.
+                  case 6 :
+                     // Numbering for cursor 6 restarts at 1.
+                     idx = (short)(0) ;
+                     // Flags are read in index order, so the zero flags decide the position of
+                     // every later value.
+                     if ( ((short)parms[0]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[103]);
+                     }
+                     if ( ((short)parms[1]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[104]);
+                     }
+                     if ( ((short)parms[2]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[105]);
+                     }
+                     if ( ((short)parms[3]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[106]);
+                     }
+                     // These are the text pairs for flags 4 to 11, values 107 to 114.
+                     if ( ((short)parms[4]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[107]);
+                     }
+                     if ( ((short)parms[5]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[108]);
+                     }
+                     if ( ((short)parms[6]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[109]);
+                     }
+                     if ( ((short)parms[7]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[110]);
+                     }
+                     if ( ((short)parms[8]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[111]);
+                     }
+                     if ( ((short)parms[9]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[112]);
+                     }
+                     if ( ((short)parms[10]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[113]);
+                     }
+                     if ( ((short)parms[11]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[114]);
+                     }
+                     // These are the DateTime pairs for flags 12 to 26, values 115 to 129.
+                     if ( ((short)parms[12]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[115]);
+                     }
+                     if ( ((short)parms[13]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[116]);
+                     }
+                     if ( ((short)parms[14]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[117]);
+                     }
+                     if ( ((short)parms[15]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[118]);
+                     }
+                     if ( ((short)parms[16]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[119]);
+                     }
+                     if ( ((short)parms[17]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[120]);
+                     }
+                     if ( ((short)parms[18]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[121]);
+                     }
+                     if ( ((short)parms[19]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[122]);
+                     }
+                     if ( ((short)parms[20]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[123]);
+                     }
+                     if ( ((short)parms[21]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[124]);
+                     }
+                     if ( ((short)parms[22]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[125]);
+                     }
+                     if ( ((short)parms[23]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[126]);
+                     }
+                     if ( ((short)parms[24]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[127]);
+                     }
+                     if ( ((short)parms[25]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[128]);
+                     }
+                     if ( ((short)parms[26]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[129]);
+                     }
+                     // These are the long pairs for flags 27 to 29, values 130 to 132.
+                     if ( ((short)parms[27]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[130]);
+                     }
+                     if ( ((short)parms[28]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[131]);
+                     }
+                     if ( ((short)parms[29]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[132]);
+                     }
+                     // These are the text pairs for flags 30 to 37, values 133 to 140.
+                     if ( ((short)parms[30]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[133]);
+                     }
+                     if ( ((short)parms[31]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[134]);
+                     }
+                     if ( ((short)parms[32]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[135]);
+                     }
+                     if ( ((short)parms[33]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[136]);
+                     }
+                     if ( ((short)parms[34]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[137]);
+                     }
+                     if ( ((short)parms[35]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[138]);
+                     }
+                     if ( ((short)parms[36]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[139]);
+                     }
+                     if ( ((short)parms[37]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[140]);
+                     }
+                     // These are the DateTime pairs for flags 38 to 52, values 141 to 155.
+                     if ( ((short)parms[38]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[141]);
+                     }
+                     if ( ((short)parms[39]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[142]);
+                     }
+                     if ( ((short)parms[40]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[143]);
+                     }
+                     if ( ((short)parms[41]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[144]);
+                     }
+                     if ( ((short)parms[42]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[145]);
+                     }
+                     if ( ((short)parms[43]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[146]);
+                     }
+                     if ( ((short)parms[44]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[147]);
+                     }
+                     if ( ((short)parms[45]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[148]);
+                     }
+                     if ( ((short)parms[46]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[149]);
+                     }
+                     if ( ((short)parms[47]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[150]);
+                     }
+                     if ( ((short)parms[48]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[151]);
+                     }
+                     if ( ((short)parms[49]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[152]);
+                     }
+                     if ( ((short)parms[50]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[153]);
+                     }
+                     if ( ((short)parms[51]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[154]);
+                     }
+                     if ( ((short)parms[52]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[155]);
+                     }
+                     // These are the long pairs for flags 53 to 55, values 156 to 158.
+                     if ( ((short)parms[53]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[156]);
+                     }
+                     if ( ((short)parms[54]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[157]);
+                     }
+                     if ( ((short)parms[55]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[158]);
+                     }
+                     // These are the text pairs for flags 56 to 63, values 159 to 166.
+                     if ( ((short)parms[56]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[159]);
+                     }
+                     if ( ((short)parms[57]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[160]);
+                     }
+                     if ( ((short)parms[58]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[161]);
+                     }
+                     if ( ((short)parms[59]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[162]);
+                     }
+                     if ( ((short)parms[60]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[163]);
+                     }
+                     if ( ((short)parms[61]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[164]);
+                     }
+                     if ( ((short)parms[62]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[165]);
+                     }
+                     if ( ((short)parms[63]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[166]);
+                     }
+                     // These are the DateTime pairs for flags 64 to 78, values 167 to 181.
+                     if ( ((short)parms[64]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[167]);
+                     }
+                     if ( ((short)parms[65]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[168]);
+                     }
+                     if ( ((short)parms[66]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[169]);
+                     }
+                     if ( ((short)parms[67]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[170]);
+                     }
+                     if ( ((short)parms[68]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[171]);
+                     }
+                     if ( ((short)parms[69]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[172]);
+                     }
+                     if ( ((short)parms[70]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[173]);
+                     }
+                     if ( ((short)parms[71]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[174]);
+                     }
+                     if ( ((short)parms[72]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[175]);
+                     }
+                     if ( ((short)parms[73]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[176]);
+                     }
+                     if ( ((short)parms[74]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[177]);
+                     }
+                     if ( ((short)parms[75]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[178]);
+                     }
+                     if ( ((short)parms[76]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[179]);
+                     }
+                     if ( ((short)parms[77]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[180]);
+                     }
+                     if ( ((short)parms[78]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[181]);
+                     }
+                     // These are the text pairs for flags 79 to 88, values 182 to 191.
+                     if ( ((short)parms[79]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[182]);
+                     }
+                     if ( ((short)parms[80]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[183]);
+                     }
+                     if ( ((short)parms[81]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[184]);
+                     }
+                     if ( ((short)parms[82]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[185]);
+                     }
+                     if ( ((short)parms[83]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[186]);
+                     }
+                     if ( ((short)parms[84]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[187]);
+                     }
+                     if ( ((short)parms[85]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[188]);
+                     }
+                     if ( ((short)parms[86]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[189]);
+                     }
+                     if ( ((short)parms[87]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[190]);
+                     }
+                     if ( ((short)parms[88]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[191]);
+                     }
+                     // These are the DateTime pairs for flags 89 and 90, values 192 and 193.
+                     if ( ((short)parms[89]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[192]);
+                     }
+                     if ( ((short)parms[90]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[193]);
+                     }
+                     // These are the text pairs for flags 91 to 94, values 194 to 197.
+                     if ( ((short)parms[91]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[194]);
+                     }
+                     if ( ((short)parms[92]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[195]);
+                     }
+                     if ( ((short)parms[93]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[196]);
+                     }
+                     if ( ((short)parms[94]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[197]);
+                     }
+                     // These are the decimal pairs for flags 95 to 98, values 198 to 201. With
+                     // flags 0 to 94 all nonzero and flags 95 and 97 zero, parms[198] takes
+                     // position 1 and parms[200] position 2.
+                     if ( ((short)parms[95]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[198]);
+                     }
+                     if ( ((short)parms[96]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[199]);
+                     }
+                     if ( ((short)parms[97]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[200]);
+                     }
+                     if ( ((short)parms[98]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[201]);
+                     }
+                     // These are the DateTime pairs for flags 99 and 100, values 202 and 203.
+                     if ( ((short)parms[99]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[202]);
+                     }
+                     if ( ((short)parms[100]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[203]);
+                     }
+                     // These are the text pairs for flags 101 and 102, values 204 and 205.
+                     if ( ((short)parms[101]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[204]);
+                     }
+                     // This is the last pair for cursor 6.
+                     if ( ((short)parms[102]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[205]);
+                     }
+                     // For cursor 6, the bound count equals the zero-flag count.
+                     break;
+                  // Cursor 7 is the last case and uses the same pairs and order. For example, with
+                  // only flags 64 and 78 zero, parms[167] takes position 1 and parms[181] position
+                  // 2.
+                  case 7 :
+                     // Numbering for cursor 7 restarts at 1.
+                     idx = (short)(0) ;
+                     // The flag at index 0 must be a boxed short. A boxed int throws
+                     // InvalidCastException before anything is bound.
+                     if ( ((short)parms[0]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[103]);
+                     }
+                     if ( ((short)parms[1]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[104]);
+                     }
+                     if ( ((short)parms[2]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[105]);
+                     }
+                     if ( ((short)parms[3]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[106]);
+                     }
+                     // These are the text pairs for flags 4 to 11, values 107 to 114.
+                     if ( ((short)parms[4]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[107]);
+                     }
+                     if ( ((short)parms[5]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[108]);
+                     }
+                     if ( ((short)parms[6]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[109]);
+                     }
+                     if ( ((short)parms[7]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[110]);
+                     }
+                     if ( ((short)parms[8]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[111]);
+                     }
+                     if ( ((short)parms[9]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[112]);
+                     }
+                     if ( ((short)parms[10]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[113]);
+                     }
+                     if ( ((short)parms[11]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[114]);
+                     }
+                     // These are the DateTime pairs for flags 12 to 26, values 115 to 129.
+                     if ( ((short)parms[12]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[115]);
+                     }
+                     if ( ((short)parms[13]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[116]);
+                     }
+                     if ( ((short)parms[14]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[117]);
+                     }
+                     if ( ((short)parms[15]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[118]);
+                     }
+                     if ( ((short)parms[16]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[119]);
+                     }
+                     if ( ((short)parms[17]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[120]);
+                     }
+                     if ( ((short)parms[18]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[121]);
+                     }
+                     if ( ((short)parms[19]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[122]);
+                     }
+                     if ( ((short)parms[20]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[123]);
+                     }
+                     if ( ((short)parms[21]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[124]);
+                     }
+                     if ( ((short)parms[22]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[125]);
+                     }
+                     if ( ((short)parms[23]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[126]);
+                     }
+                     if ( ((short)parms[24]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[127]);
+                     }
+                     if ( ((short)parms[25]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[128]);
+                     }
+                     if ( ((short)parms[26]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[129]);
+                     }
+                     // These are the long pairs for flags 27 to 29, values 130 to 132.
+                     if ( ((short)parms[27]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[130]);
+                     }
+                     if ( ((short)parms[28]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[131]);
+                     }
+                     if ( ((short)parms[29]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[132]);
+                     }
+                     // These are the text pairs for flags 30 to 37, values 133 to 140.
+                     if ( ((short)parms[30]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[133]);
+                     }
+                     if ( ((short)parms[31]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[134]);
+                     }
+                     if ( ((short)parms[32]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[135]);
+                     }
+                     if ( ((short)parms[33]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[136]);
+                     }
+                     if ( ((short)parms[34]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[137]);
+                     }
+                     if ( ((short)parms[35]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[138]);
+                     }
+                     if ( ((short)parms[36]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[139]);
+                     }
+                     if ( ((short)parms[37]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[140]);
+                     }
+                     // These are the DateTime pairs for flags 38 to 52, values 141 to 155.
+                     if ( ((short)parms[38]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[141]);
+                     }
+                     if ( ((short)parms[39]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[142]);
+                     }
+                     if ( ((short)parms[40]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[143]);
+                     }
+                     if ( ((short)parms[41]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[144]);
+                     }
+                     if ( ((short)parms[42]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[145]);
+                     }
+                     if ( ((short)parms[43]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[146]);
+                     }
+                     if ( ((short)parms[44]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[147]);
+                     }
+                     if ( ((short)parms[45]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[148]);
+                     }
+                     if ( ((short)parms[46]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[149]);
+                     }
+                     if ( ((short)parms[47]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[150]);
+                     }
+                     if ( ((short)parms[48]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[151]);
+                     }
+                     if ( ((short)parms[49]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[152]);
+                     }
+                     if ( ((short)parms[50]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[153]);
+                     }
+                     if ( ((short)parms[51]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[154]);
+                     }
+                     if ( ((short)parms[52]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[155]);
+                     }
+                     // These are the long pairs for flags 53 to 55, values 156 to 158.
+                     if ( ((short)parms[53]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[156]);
+                     }
+                     if ( ((short)parms[54]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[157]);
+                     }
+                     if ( ((short)parms[55]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (long)parms[158]);
+                     }
+                     // These are the text pairs for flags 56 to 63, values 159 to 166.
+                     if ( ((short)parms[56]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[159]);
+                     }
+                     if ( ((short)parms[57]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[160]);
+                     }
+                     if ( ((short)parms[58]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[161]);
+                     }
+                     if ( ((short)parms[59]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[162]);
+                     }
+                     if ( ((short)parms[60]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[163]);
+                     }
+                     if ( ((short)parms[61]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[164]);
+                     }
+                     if ( ((short)parms[62]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[165]);
+                     }
+                     if ( ((short)parms[63]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[166]);
+                     }
+                     // These are the DateTime pairs for flags 64 to 78, values 167 to 181.
+                     if ( ((short)parms[64]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[167]);
+                     }
+                     if ( ((short)parms[65]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[168]);
+                     }
+                     if ( ((short)parms[66]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[169]);
+                     }
+                     if ( ((short)parms[67]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[170]);
+                     }
+                     if ( ((short)parms[68]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[171]);
+                     }
+                     if ( ((short)parms[69]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[172]);
+                     }
+                     if ( ((short)parms[70]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[173]);
+                     }
+                     if ( ((short)parms[71]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[174]);
+                     }
+                     if ( ((short)parms[72]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[175]);
+                     }
+                     if ( ((short)parms[73]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[176]);
+                     }
+                     if ( ((short)parms[74]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[177]);
+                     }
+                     if ( ((short)parms[75]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[178]);
+                     }
+                     if ( ((short)parms[76]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[179]);
+                     }
+                     if ( ((short)parms[77]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[180]);
+                     }
+                     if ( ((short)parms[78]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[181]);
+                     }
+                     // These are the text pairs for flags 79 to 88, values 182 to 191.
+                     if ( ((short)parms[79]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[182]);
+                     }
+                     if ( ((short)parms[80]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[183]);
+                     }
+                     if ( ((short)parms[81]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[184]);
+                     }
+                     if ( ((short)parms[82]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[185]);
+                     }
+                     if ( ((short)parms[83]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[186]);
+                     }
+                     if ( ((short)parms[84]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[187]);
+                     }
+                     if ( ((short)parms[85]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[188]);
+                     }
+                     if ( ((short)parms[86]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[189]);
+                     }
+                     if ( ((short)parms[87]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[190]);
+                     }
+                     if ( ((short)parms[88]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[191]);
+                     }
+                     // These are the DateTime pairs for flags 89 and 90, values 192 and 193.
+                     if ( ((short)parms[89]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[192]);
+                     }
+                     if ( ((short)parms[90]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[193]);
+                     }
+                     // These are the text pairs for flags 91 to 94, values 194 to 197.
+                     if ( ((short)parms[91]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[194]);
+                     }
+                     if ( ((short)parms[92]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[195]);
+                     }
+                     if ( ((short)parms[93]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[196]);
+                     }
+                     if ( ((short)parms[94]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[197]);
+                     }
+                     // These are the decimal pairs for flags 95 to 98, values 198 to 201.
+                     if ( ((short)parms[95]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[198]);
+                     }
+                     if ( ((short)parms[96]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[199]);
+                     }
+                     if ( ((short)parms[97]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[200]);
+                     }
+                     if ( ((short)parms[98]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (decimal)parms[201]);
+                     }
+                     // These are the DateTime pairs for flags 99 and 100, values 202 and 203. With
+                     // flags 0 to 98 all zero, parms[202] takes position 100.
+                     if ( ((short)parms[99]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[202]);
+                     }
+                     if ( ((short)parms[100]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (DateTime)parms[203]);
+                     }
+                     // These are the text pairs for flags 101 and 102, values 204 and 205.
+                     if ( ((short)parms[101]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[204]);
+                     }
+                     // This is the last pair of the last cursor. With all 103 flags zero,
+                     // parms[205] takes position 103.
+                     if ( ((short)parms[102]) == 0 )
+                     {
+                        idx = (short)(idx+1) ;
+                        stmt.SetParameter(idx, (String)parms[205]);
+                     }
+                     // For cursor 7, idx ends between 0 and 103.
+                     break;
+      }
+   }
+
+}
+
+}
