@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Utils;
 using GeneXus.Procedure;
-using GeneXus.Data.Types;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

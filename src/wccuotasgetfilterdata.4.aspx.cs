@@ -1,13 +1,7 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Controls.WebControlsStyles;
-using GeneXus.Http.Server;
-using GeneXus.Storage;
-using GeneXus.Resources;
-using GeneXus.XML;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
 	public partial class wccuotasgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper

@@ -4,7 +4,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.WebServices;
 namespace GeneXus.Programs {
    public partial class wccuotasgetfilterdata : GXProcedure
    {

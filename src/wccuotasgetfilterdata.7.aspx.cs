@@ -4,14 +4,8 @@ using System.Data.SqlTypes;
 using System.Web;
 using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.DataAccess;
-using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Procedure;
-using GeneXus.Programming;
 using GeneXus.Programs.wwpbaseobjects;
-using GeneXus.Security;
-using GeneXus.Services;
 using GeneXus.Utils;
 
 
@@ -33,7 +27,7 @@ namespace GeneXus.Programs
 			// and keeps the table built before. def is assigned only after all eight arrays exist.
 			// If building one of them throws, def stays null and the next call starts from scratch
 			// rather than finding a half-filled table.
-			if (this.def == null)
+			if (def == null)
 			{
 				Object[] prmP001K2;
 				prmP001K2 = new Object[] {

@@ -1,14 +1,9 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Http.Client;
 using System.Xml.XPath;
 using GeneXus.Procedure;
-using GeneXus.XMLSerializer;
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs
 {

@@ -5,16 +5,10 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Data.NTier;
-using GeneXus.Http;
-using GeneXus.Messaging;
-using GeneXus.Messaging.Common;
 using GeneXus.Procedure;
 using GeneXus.Programs.wwpbaseobjects;
 using GeneXus.Application;
-using GeneXus.Search;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 public partial class wccuotasgetfilterdata : GXProcedure
 {
    /// <summary>
@@ -52,6 +46,18 @@ public partial class wccuotasgetfilterdata : GXProcedure
 
    public void release( )
    {
+   }
+
+   /// <summary>
+   /// Closes the cursors and, when this procedure built its own context, the context's connections.
+   /// </summary>
+   public override void cleanup( )
+   {
+      pr_default.close();
+      if ( IsMain )
+      {
+         context.CloseConnections();
+      }
    }
 
    /// <summary>

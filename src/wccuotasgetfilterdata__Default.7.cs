@@ -1,16 +1,10 @@
 using System;
 using System.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Mock;
-using GeneXus.Mock.Android;
 using GeneXus.Utils;
-using GeneXus.Diagnostics;
 using GeneXus.Procedure;
-using GeneXus.Metadata;
 using System.Xml.Serialization;
-using GeneXus.XML;
 using System.Xml.Schema;
 using System.Web.Services;
 using System.Data.SqlTypes;

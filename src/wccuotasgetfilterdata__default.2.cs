@@ -9,7 +9,7 @@ namespace GeneXus.Programs
 	/// <summary>
 	/// GeneXus program generated from procedure: wccuotasgetfilterdata
 	/// </summary>
-	public class wccuotasgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
+	public partial class wccuotasgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		 protected object[] conditional_P001K4(IGxContext context, string A19Estado ,
                                                GxSimpleCollection<string> AV114cEstado ,

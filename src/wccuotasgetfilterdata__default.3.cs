@@ -10,17 +10,10 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Configuration;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using Artech.Onbase;
 using System.ServiceModel;
-using Bdoc.PdfWriter;
 using System.Net.Mail;
-using GeneXus.EncryptionProvider;
-using GeneXus.Http;
 
 namespace GeneXus.Programs
 {

@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
    /// Data-store helper whose shown member assembles the conditional installment query, returning
    /// the SQL text together with the flags for its optional clauses.
    /// </summary>
-   public class wccuotasgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+   public partial class wccuotasgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
       /// <summary>
       /// Builds the SELECT over PCPlanPago for the installment list. The query combines fixed state

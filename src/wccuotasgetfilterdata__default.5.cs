@@ -4,22 +4,8 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
-using GeneXus.Attributes;
-using GeneXus.Cryptography;
-using GeneXus.Images;
-using GeneXus.Metadata;
-using GeneXus.Notifications;
-using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Search;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Mail;
-using GeneXus.Mail.Attachment;
-using GeneXus.XML;
-using GeneXus.Management;
 using System.Xml.Serialization;
 namespace GeneXus.Programs
 {
@@ -28,7 +14,7 @@ namespace GeneXus.Programs
 	/// which optional clauses were left out. Every optional clause is ANDed onto a fixed base
 	/// filter, so the filters can only narrow the result.
 	/// </summary>
-	public class wccuotasgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+	public partial class wccuotasgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
 
 		/// <summary>

@@ -1,6 +1,9 @@
 using System;
 using GeneXus.Data;
+using GeneXus.Application;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Utils;
 namespace GeneXus.Programs {
 public partial class wccuotasgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 {
@@ -4394,6 +4397,355 @@ public partial class wccuotasgetfilterdata__default : GeneXus.Data.NTier.DataSto
                      }
                      // For cursor 7, idx ends between 0 and 103.
                      break;
+      }
+   }
+
+
+   /// <summary>
+   /// The helper's eight cursors, P001K2 at 0 to P001K9 at 7.
+   /// </summary>
+   public CursorDef[] getCursors( )
+   {
+      cursorDefinitions();
+      return def ;
+   }
+
+   /// <summary>
+   /// Builds the SQL of a cursor from the values kept by dynParam, which stand in the order of the
+   /// cursor's conditional_P001K* parameter list. Returns the text and its 103 flags.
+   /// </summary>
+   public Object [] getDynamicStatement( int cursor ,
+                                         IGxContext context ,
+                                         Object [] dynConstraints )
+   {
+      switch ( cursor )
+      {
+            case 0 :
+                  return conditional_P001K2(context, (string)dynConstraints[0] , (GxSimpleCollection<string>)dynConstraints[1] , (string)dynConstraints[2] , (short)dynConstraints[3] , (long)dynConstraints[4] , (string)dynConstraints[5] , (string)dynConstraints[6] , (string)dynConstraints[7] , (string)dynConstraints[8] , (DateTime)dynConstraints[9] , (DateTime)dynConstraints[10] , (DateTime)dynConstraints[11] , (DateTime)dynConstraints[12] , (DateTime)dynConstraints[13] , (DateTime)dynConstraints[14] , (bool)dynConstraints[15] , (string)dynConstraints[16] , (short)dynConstraints[17] , (long)dynConstraints[18] , (string)dynConstraints[19] , (string)dynConstraints[20] , (string)dynConstraints[21] , (string)dynConstraints[22] , (DateTime)dynConstraints[23] , (DateTime)dynConstraints[24] , (DateTime)dynConstraints[25] , (DateTime)dynConstraints[26] , (DateTime)dynConstraints[27] , (DateTime)dynConstraints[28] , (bool)dynConstraints[29] , (string)dynConstraints[30] , (short)dynConstraints[31] , (long)dynConstraints[32] , (string)dynConstraints[33] , (string)dynConstraints[34] , (string)dynConstraints[35] , (string)dynConstraints[36] , (DateTime)dynConstraints[37] , (DateTime)dynConstraints[38] , (DateTime)dynConstraints[39] , (DateTime)dynConstraints[40] , (DateTime)dynConstraints[41] , (DateTime)dynConstraints[42] , (string)dynConstraints[43] , (string)dynConstraints[44] , (string)dynConstraints[45] , (string)dynConstraints[46] , (string)dynConstraints[47] , (string)dynConstraints[48] , (string)dynConstraints[49] , (string)dynConstraints[50] , (string)dynConstraints[51] , (string)dynConstraints[52] , (DateTime)dynConstraints[53] , (DateTime)dynConstraints[54] , (string)dynConstraints[55] , (string)dynConstraints[56] , (string)dynConstraints[57] , (string)dynConstraints[58] , (decimal)dynConstraints[59] , (decimal)dynConstraints[60] , (decimal)dynConstraints[61] , (decimal)dynConstraints[62] , (DateTime)dynConstraints[63] , (DateTime)dynConstraints[64] , (string)dynConstraints[65] , (string)dynConstraints[66] , (long)dynConstraints[67] , (string)dynConstraints[68] , (string)dynConstraints[69] , (string)dynConstraints[70] , (string)dynConstraints[71] , (DateTime)dynConstraints[72] , (DateTime)dynConstraints[73] , (DateTime)dynConstraints[74] , (string)dynConstraints[75] , (string)dynConstraints[76] , (string)dynConstraints[77] , (string)dynConstraints[78] , (decimal)dynConstraints[79] , (decimal)dynConstraints[80] , (DateTime)dynConstraints[81] , (string)dynConstraints[82] , (long)dynConstraints[83] );
+            case 1 :
+                  return conditional_P001K3(context, (string)dynConstraints[0] , (GxSimpleCollection<string>)dynConstraints[1] , (string)dynConstraints[2] , (short)dynConstraints[3] , (long)dynConstraints[4] , (string)dynConstraints[5] , (string)dynConstraints[6] , (string)dynConstraints[7] , (string)dynConstraints[8] , (DateTime)dynConstraints[9] , (DateTime)dynConstraints[10] , (DateTime)dynConstraints[11] , (DateTime)dynConstraints[12] , (DateTime)dynConstraints[13] , (DateTime)dynConstraints[14] , (bool)dynConstraints[15] , (string)dynConstraints[16] , (short)dynConstraints[17] , (long)dynConstraints[18] , (string)dynConstraints[19] , (string)dynConstraints[20] , (string)dynConstraints[21] , (string)dynConstraints[22] , (DateTime)dynConstraints[23] , (DateTime)dynConstraints[24] , (DateTime)dynConstraints[25] , (DateTime)dynConstraints[26] , (DateTime)dynConstraints[27] , (DateTime)dynConstraints[28] , (bool)dynConstraints[29] , (string)dynConstraints[30] , (short)dynConstraints[31] , (long)dynConstraints[32] , (string)dynConstraints[33] , (string)dynConstraints[34] , (string)dynConstraints[35] , (string)dynConstraints[36] , (DateTime)dynConstraints[37] , (DateTime)dynConstraints[38] , (DateTime)dynConstraints[39] , (DateTime)dynConstraints[40] , (DateTime)dynConstraints[41] , (DateTime)dynConstraints[42] , (string)dynConstraints[43] , (string)dynConstraints[44] , (string)dynConstraints[45] , (string)dynConstraints[46] , (string)dynConstraints[47] , (string)dynConstraints[48] , (string)dynConstraints[49] , (string)dynConstraints[50] , (string)dynConstraints[51] , (string)dynConstraints[52] , (DateTime)dynConstraints[53] , (DateTime)dynConstraints[54] , (string)dynConstraints[55] , (string)dynConstraints[56] , (string)dynConstraints[57] , (string)dynConstraints[58] , (decimal)dynConstraints[59] , (decimal)dynConstraints[60] , (decimal)dynConstraints[61] , (decimal)dynConstraints[62] , (DateTime)dynConstraints[63] , (DateTime)dynConstraints[64] , (string)dynConstraints[65] , (string)dynConstraints[66] , (long)dynConstraints[67] , (string)dynConstraints[68] , (string)dynConstraints[69] , (string)dynConstraints[70] , (string)dynConstraints[71] , (DateTime)dynConstraints[72] , (DateTime)dynConstraints[73] , (DateTime)dynConstraints[74] , (string)dynConstraints[75] , (string)dynConstraints[76] , (string)dynConstraints[77] , (string)dynConstraints[78] , (decimal)dynConstraints[79] , (decimal)dynConstraints[80] , (DateTime)dynConstraints[81] , (string)dynConstraints[82] , (long)dynConstraints[83] );
+            case 2 :
+                  return conditional_P001K4(context, (string)dynConstraints[0] , (GxSimpleCollection<string>)dynConstraints[1] , (string)dynConstraints[2] , (short)dynConstraints[3] , (long)dynConstraints[4] , (string)dynConstraints[5] , (string)dynConstraints[6] , (string)dynConstraints[7] , (string)dynConstraints[8] , (DateTime)dynConstraints[9] , (DateTime)dynConstraints[10] , (DateTime)dynConstraints[11] , (DateTime)dynConstraints[12] , (DateTime)dynConstraints[13] , (DateTime)dynConstraints[14] , (bool)dynConstraints[15] , (string)dynConstraints[16] , (short)dynConstraints[17] , (long)dynConstraints[18] , (string)dynConstraints[19] , (string)dynConstraints[20] , (string)dynConstraints[21] , (string)dynConstraints[22] , (DateTime)dynConstraints[23] , (DateTime)dynConstraints[24] , (DateTime)dynConstraints[25] , (DateTime)dynConstraints[26] , (DateTime)dynConstraints[27] , (DateTime)dynConstraints[28] , (bool)dynConstraints[29] , (string)dynConstraints[30] , (short)dynConstraints[31] , (long)dynConstraints[32] , (string)dynConstraints[33] , (string)dynConstraints[34] , (string)dynConstraints[35] , (string)dynConstraints[36] , (DateTime)dynConstraints[37] , (DateTime)dynConstraints[38] , (DateTime)dynConstraints[39] , (DateTime)dynConstraints[40] , (DateTime)dynConstraints[41] , (DateTime)dynConstraints[42] , (string)dynConstraints[43] , (string)dynConstraints[44] , (string)dynConstraints[45] , (string)dynConstraints[46] , (string)dynConstraints[47] , (string)dynConstraints[48] , (string)dynConstraints[49] , (string)dynConstraints[50] , (string)dynConstraints[51] , (string)dynConstraints[52] , (DateTime)dynConstraints[53] , (DateTime)dynConstraints[54] , (string)dynConstraints[55] , (string)dynConstraints[56] , (string)dynConstraints[57] , (string)dynConstraints[58] , (decimal)dynConstraints[59] , (decimal)dynConstraints[60] , (decimal)dynConstraints[61] , (decimal)dynConstraints[62] , (DateTime)dynConstraints[63] , (DateTime)dynConstraints[64] , (string)dynConstraints[65] , (string)dynConstraints[66] , (long)dynConstraints[67] , (string)dynConstraints[68] , (string)dynConstraints[69] , (string)dynConstraints[70] , (string)dynConstraints[71] , (DateTime)dynConstraints[72] , (DateTime)dynConstraints[73] , (DateTime)dynConstraints[74] , (string)dynConstraints[75] , (string)dynConstraints[76] , (string)dynConstraints[77] , (string)dynConstraints[78] , (decimal)dynConstraints[79] , (decimal)dynConstraints[80] , (DateTime)dynConstraints[81] , (string)dynConstraints[82] , (long)dynConstraints[83] );
+            case 3 :
+                  return conditional_P001K5(context, (string)dynConstraints[0] , (GxSimpleCollection<string>)dynConstraints[1] , (string)dynConstraints[2] , (short)dynConstraints[3] , (long)dynConstraints[4] , (string)dynConstraints[5] , (string)dynConstraints[6] , (string)dynConstraints[7] , (string)dynConstraints[8] , (DateTime)dynConstraints[9] , (DateTime)dynConstraints[10] , (DateTime)dynConstraints[11] , (DateTime)dynConstraints[12] , (DateTime)dynConstraints[13] , (DateTime)dynConstraints[14] , (bool)dynConstraints[15] , (string)dynConstraints[16] , (short)dynConstraints[17] , (long)dynConstraints[18] , (string)dynConstraints[19] , (string)dynConstraints[20] , (string)dynConstraints[21] , (string)dynConstraints[22] , (DateTime)dynConstraints[23] , (DateTime)dynConstraints[24] , (DateTime)dynConstraints[25] , (DateTime)dynConstraints[26] , (DateTime)dynConstraints[27] , (DateTime)dynConstraints[28] , (bool)dynConstraints[29] , (string)dynConstraints[30] , (short)dynConstraints[31] , (long)dynConstraints[32] , (string)dynConstraints[33] , (string)dynConstraints[34] , (string)dynConstraints[35] , (string)dynConstraints[36] , (DateTime)dynConstraints[37] , (DateTime)dynConstraints[38] , (DateTime)dynConstraints[39] , (DateTime)dynConstraints[40] , (DateTime)dynConstraints[41] , (DateTime)dynConstraints[42] , (string)dynConstraints[43] , (string)dynConstraints[44] , (string)dynConstraints[45] , (string)dynConstraints[46] , (string)dynConstraints[47] , (string)dynConstraints[48] , (string)dynConstraints[49] , (string)dynConstraints[50] , (string)dynConstraints[51] , (string)dynConstraints[52] , (DateTime)dynConstraints[53] , (DateTime)dynConstraints[54] , (string)dynConstraints[55] , (string)dynConstraints[56] , (string)dynConstraints[57] , (string)dynConstraints[58] , (decimal)dynConstraints[59] , (decimal)dynConstraints[60] , (decimal)dynConstraints[61] , (decimal)dynConstraints[62] , (DateTime)dynConstraints[63] , (DateTime)dynConstraints[64] , (string)dynConstraints[65] , (string)dynConstraints[66] , (long)dynConstraints[67] , (string)dynConstraints[68] , (string)dynConstraints[69] , (string)dynConstraints[70] , (string)dynConstraints[71] , (DateTime)dynConstraints[72] , (DateTime)dynConstraints[73] , (DateTime)dynConstraints[74] , (string)dynConstraints[75] , (string)dynConstraints[76] , (string)dynConstraints[77] , (string)dynConstraints[78] , (decimal)dynConstraints[79] , (decimal)dynConstraints[80] , (DateTime)dynConstraints[81] , (string)dynConstraints[82] , (long)dynConstraints[83] );
+            case 4 :
+                  return conditional_P001K6(context, (string)dynConstraints[0] , (GxSimpleCollection<string>)dynConstraints[1] , (string)dynConstraints[2] , (short)dynConstraints[3] , (long)dynConstraints[4] , (string)dynConstraints[5] , (string)dynConstraints[6] , (string)dynConstraints[7] , (string)dynConstraints[8] , (DateTime)dynConstraints[9] , (DateTime)dynConstraints[10] , (DateTime)dynConstraints[11] , (DateTime)dynConstraints[12] , (DateTime)dynConstraints[13] , (DateTime)dynConstraints[14] , (bool)dynConstraints[15] , (string)dynConstraints[16] , (short)dynConstraints[17] , (long)dynConstraints[18] , (string)dynConstraints[19] , (string)dynConstraints[20] , (string)dynConstraints[21] , (string)dynConstraints[22] , (DateTime)dynConstraints[23] , (DateTime)dynConstraints[24] , (DateTime)dynConstraints[25] , (DateTime)dynConstraints[26] , (DateTime)dynConstraints[27] , (DateTime)dynConstraints[28] , (bool)dynConstraints[29] , (string)dynConstraints[30] , (short)dynConstraints[31] , (long)dynConstraints[32] , (string)dynConstraints[33] , (string)dynConstraints[34] , (string)dynConstraints[35] , (string)dynConstraints[36] , (DateTime)dynConstraints[37] , (DateTime)dynConstraints[38] , (DateTime)dynConstraints[39] , (DateTime)dynConstraints[40] , (DateTime)dynConstraints[41] , (DateTime)dynConstraints[42] , (string)dynConstraints[43] , (string)dynConstraints[44] , (string)dynConstraints[45] , (string)dynConstraints[46] , (string)dynConstraints[47] , (string)dynConstraints[48] , (string)dynConstraints[49] , (string)dynConstraints[50] , (string)dynConstraints[51] , (string)dynConstraints[52] , (DateTime)dynConstraints[53] , (DateTime)dynConstraints[54] , (string)dynConstraints[55] , (string)dynConstraints[56] , (string)dynConstraints[57] , (string)dynConstraints[58] , (decimal)dynConstraints[59] , (decimal)dynConstraints[60] , (decimal)dynConstraints[61] , (decimal)dynConstraints[62] , (DateTime)dynConstraints[63] , (DateTime)dynConstraints[64] , (string)dynConstraints[65] , (string)dynConstraints[66] , (long)dynConstraints[67] , (string)dynConstraints[68] , (string)dynConstraints[69] , (string)dynConstraints[70] , (string)dynConstraints[71] , (DateTime)dynConstraints[72] , (DateTime)dynConstraints[73] , (DateTime)dynConstraints[74] , (string)dynConstraints[75] , (string)dynConstraints[76] , (string)dynConstraints[77] , (string)dynConstraints[78] , (decimal)dynConstraints[79] , (decimal)dynConstraints[80] , (DateTime)dynConstraints[81] , (string)dynConstraints[82] , (long)dynConstraints[83] );
+            case 5 :
+                  return conditional_P001K7(context, (string)dynConstraints[0] , (GxSimpleCollection<string>)dynConstraints[1] , (string)dynConstraints[2] , (short)dynConstraints[3] , (long)dynConstraints[4] , (string)dynConstraints[5] , (string)dynConstraints[6] , (string)dynConstraints[7] , (string)dynConstraints[8] , (DateTime)dynConstraints[9] , (DateTime)dynConstraints[10] , (DateTime)dynConstraints[11] , (DateTime)dynConstraints[12] , (DateTime)dynConstraints[13] , (DateTime)dynConstraints[14] , (bool)dynConstraints[15] , (string)dynConstraints[16] , (short)dynConstraints[17] , (long)dynConstraints[18] , (string)dynConstraints[19] , (string)dynConstraints[20] , (string)dynConstraints[21] , (string)dynConstraints[22] , (DateTime)dynConstraints[23] , (DateTime)dynConstraints[24] , (DateTime)dynConstraints[25] , (DateTime)dynConstraints[26] , (DateTime)dynConstraints[27] , (DateTime)dynConstraints[28] , (bool)dynConstraints[29] , (string)dynConstraints[30] , (short)dynConstraints[31] , (long)dynConstraints[32] , (string)dynConstraints[33] , (string)dynConstraints[34] , (string)dynConstraints[35] , (string)dynConstraints[36] , (DateTime)dynConstraints[37] , (DateTime)dynConstraints[38] , (DateTime)dynConstraints[39] , (DateTime)dynConstraints[40] , (DateTime)dynConstraints[41] , (DateTime)dynConstraints[42] , (string)dynConstraints[43] , (string)dynConstraints[44] , (string)dynConstraints[45] , (string)dynConstraints[46] , (string)dynConstraints[47] , (string)dynConstraints[48] , (string)dynConstraints[49] , (string)dynConstraints[50] , (string)dynConstraints[51] , (string)dynConstraints[52] , (DateTime)dynConstraints[53] , (DateTime)dynConstraints[54] , (string)dynConstraints[55] , (string)dynConstraints[56] , (string)dynConstraints[57] , (string)dynConstraints[58] , (decimal)dynConstraints[59] , (decimal)dynConstraints[60] , (decimal)dynConstraints[61] , (decimal)dynConstraints[62] , (DateTime)dynConstraints[63] , (DateTime)dynConstraints[64] , (string)dynConstraints[65] , (string)dynConstraints[66] , (long)dynConstraints[67] , (string)dynConstraints[68] , (string)dynConstraints[69] , (string)dynConstraints[70] , (string)dynConstraints[71] , (DateTime)dynConstraints[72] , (DateTime)dynConstraints[73] , (DateTime)dynConstraints[74] , (string)dynConstraints[75] , (string)dynConstraints[76] , (string)dynConstraints[77] , (string)dynConstraints[78] , (decimal)dynConstraints[79] , (decimal)dynConstraints[80] , (DateTime)dynConstraints[81] , (string)dynConstraints[82] , (long)dynConstraints[83] );
+            case 6 :
+                  return conditional_P001K8(context, (string)dynConstraints[0] , (GxSimpleCollection<string>)dynConstraints[1] , (string)dynConstraints[2] , (short)dynConstraints[3] , (long)dynConstraints[4] , (string)dynConstraints[5] , (string)dynConstraints[6] , (string)dynConstraints[7] , (string)dynConstraints[8] , (DateTime)dynConstraints[9] , (DateTime)dynConstraints[10] , (DateTime)dynConstraints[11] , (DateTime)dynConstraints[12] , (DateTime)dynConstraints[13] , (DateTime)dynConstraints[14] , (bool)dynConstraints[15] , (string)dynConstraints[16] , (short)dynConstraints[17] , (long)dynConstraints[18] , (string)dynConstraints[19] , (string)dynConstraints[20] , (string)dynConstraints[21] , (string)dynConstraints[22] , (DateTime)dynConstraints[23] , (DateTime)dynConstraints[24] , (DateTime)dynConstraints[25] , (DateTime)dynConstraints[26] , (DateTime)dynConstraints[27] , (DateTime)dynConstraints[28] , (bool)dynConstraints[29] , (string)dynConstraints[30] , (short)dynConstraints[31] , (long)dynConstraints[32] , (string)dynConstraints[33] , (string)dynConstraints[34] , (string)dynConstraints[35] , (string)dynConstraints[36] , (DateTime)dynConstraints[37] , (DateTime)dynConstraints[38] , (DateTime)dynConstraints[39] , (DateTime)dynConstraints[40] , (DateTime)dynConstraints[41] , (DateTime)dynConstraints[42] , (string)dynConstraints[43] , (string)dynConstraints[44] , (string)dynConstraints[45] , (string)dynConstraints[46] , (string)dynConstraints[47] , (string)dynConstraints[48] , (string)dynConstraints[49] , (string)dynConstraints[50] , (string)dynConstraints[51] , (string)dynConstraints[52] , (DateTime)dynConstraints[53] , (DateTime)dynConstraints[54] , (string)dynConstraints[55] , (string)dynConstraints[56] , (string)dynConstraints[57] , (string)dynConstraints[58] , (decimal)dynConstraints[59] , (decimal)dynConstraints[60] , (decimal)dynConstraints[61] , (decimal)dynConstraints[62] , (DateTime)dynConstraints[63] , (DateTime)dynConstraints[64] , (string)dynConstraints[65] , (string)dynConstraints[66] , (long)dynConstraints[67] , (string)dynConstraints[68] , (string)dynConstraints[69] , (string)dynConstraints[70] , (string)dynConstraints[71] , (DateTime)dynConstraints[72] , (DateTime)dynConstraints[73] , (DateTime)dynConstraints[74] , (string)dynConstraints[75] , (string)dynConstraints[76] , (string)dynConstraints[77] , (string)dynConstraints[78] , (decimal)dynConstraints[79] , (decimal)dynConstraints[80] , (DateTime)dynConstraints[81] , (string)dynConstraints[82] , (long)dynConstraints[83] );
+            case 7 :
+                  return conditional_P001K9(context, (String)dynConstraints[0] , (GxSimpleCollection<string>)dynConstraints[1] , (String)dynConstraints[2] , (short)dynConstraints[3] , (long)dynConstraints[4] , (String)dynConstraints[5] , (String)dynConstraints[6] , (String)dynConstraints[7] , (String)dynConstraints[8] , (DateTime)dynConstraints[9] , (DateTime)dynConstraints[10] , (DateTime)dynConstraints[11] , (DateTime)dynConstraints[12] , (DateTime)dynConstraints[13] , (DateTime)dynConstraints[14] , (bool)dynConstraints[15] , (String)dynConstraints[16] , (short)dynConstraints[17] , (long)dynConstraints[18] , (String)dynConstraints[19] , (String)dynConstraints[20] , (String)dynConstraints[21] , (String)dynConstraints[22] , (DateTime)dynConstraints[23] , (DateTime)dynConstraints[24] , (DateTime)dynConstraints[25] , (DateTime)dynConstraints[26] , (DateTime)dynConstraints[27] , (DateTime)dynConstraints[28] , (bool)dynConstraints[29] , (String)dynConstraints[30] , (short)dynConstraints[31] , (long)dynConstraints[32] , (String)dynConstraints[33] , (String)dynConstraints[34] , (String)dynConstraints[35] , (String)dynConstraints[36] , (DateTime)dynConstraints[37] , (DateTime)dynConstraints[38] , (DateTime)dynConstraints[39] , (DateTime)dynConstraints[40] , (DateTime)dynConstraints[41] , (DateTime)dynConstraints[42] , (String)dynConstraints[43] , (String)dynConstraints[44] , (String)dynConstraints[45] , (String)dynConstraints[46] , (String)dynConstraints[47] , (String)dynConstraints[48] , (String)dynConstraints[49] , (String)dynConstraints[50] , (String)dynConstraints[51] , (String)dynConstraints[52] , (DateTime)dynConstraints[53] , (DateTime)dynConstraints[54] , (String)dynConstraints[55] , (String)dynConstraints[56] , (String)dynConstraints[57] , (String)dynConstraints[58] , (decimal)dynConstraints[59] , (decimal)dynConstraints[60] , (decimal)dynConstraints[61] , (decimal)dynConstraints[62] , (DateTime)dynConstraints[63] , (DateTime)dynConstraints[64] , (String)dynConstraints[65] , (String)dynConstraints[66] , (long)dynConstraints[67] , (String)dynConstraints[68] , (String)dynConstraints[69] , (String)dynConstraints[70] , (String)dynConstraints[71] , (DateTime)dynConstraints[72] , (DateTime)dynConstraints[73] , (DateTime)dynConstraints[74] , (String)dynConstraints[75] , (String)dynConstraints[76] , (String)dynConstraints[77] , (String)dynConstraints[78] , (decimal)dynConstraints[79] , (decimal)dynConstraints[80] , (DateTime)dynConstraints[81] , (String)dynConstraints[82] , (long)dynConstraints[83] );
+      }
+      return null ;
+   }
+
+   /// <summary>
+   /// Copies the current row of a cursor into its buffers: the 18 selected columns in SELECT
+   /// order, each value followed by its null flag, and PCPlanPagoID last with no flag.
+   /// </summary>
+   public void getResults( int cursor ,
+                           IFieldGetter rslt ,
+                           Object [] buf )
+   {
+      switch ( cursor )
+      {
+            case 0 :
+               ((long[]) buf[0])[0] = rslt.getLong(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               ((string[]) buf[2])[0] = rslt.getString(2) ;
+               ((bool[]) buf[3])[0] = rslt.wasNull(2);
+               ((string[]) buf[4])[0] = rslt.getString(3) ;
+               ((bool[]) buf[5])[0] = rslt.wasNull(3);
+               ((string[]) buf[6])[0] = rslt.getString(4) ;
+               ((bool[]) buf[7])[0] = rslt.wasNull(4);
+               ((DateTime[]) buf[8])[0] = rslt.getDateTime(5) ;
+               ((bool[]) buf[9])[0] = rslt.wasNull(5);
+               ((decimal[]) buf[10])[0] = rslt.getDecimal(6) ;
+               ((bool[]) buf[11])[0] = rslt.wasNull(6);
+               ((decimal[]) buf[12])[0] = rslt.getDecimal(7) ;
+               ((bool[]) buf[13])[0] = rslt.wasNull(7);
+               ((string[]) buf[14])[0] = rslt.getString(8) ;
+               ((bool[]) buf[15])[0] = rslt.wasNull(8);
+               ((string[]) buf[16])[0] = rslt.getString(9) ;
+               ((bool[]) buf[17])[0] = rslt.wasNull(9);
+               ((string[]) buf[18])[0] = rslt.getString(10) ;
+               ((bool[]) buf[19])[0] = rslt.wasNull(10);
+               ((string[]) buf[20])[0] = rslt.getString(11) ;
+               ((bool[]) buf[21])[0] = rslt.wasNull(11);
+               ((DateTime[]) buf[22])[0] = rslt.getDateTime(12) ;
+               ((bool[]) buf[23])[0] = rslt.wasNull(12);
+               ((DateTime[]) buf[24])[0] = rslt.getDateTime(13) ;
+               ((bool[]) buf[25])[0] = rslt.wasNull(13);
+               ((DateTime[]) buf[26])[0] = rslt.getDateTime(14) ;
+               ((bool[]) buf[27])[0] = rslt.wasNull(14);
+               ((string[]) buf[28])[0] = rslt.getString(15) ;
+               ((bool[]) buf[29])[0] = rslt.wasNull(15);
+               ((string[]) buf[30])[0] = rslt.getString(16) ;
+               ((bool[]) buf[31])[0] = rslt.wasNull(16);
+               ((string[]) buf[32])[0] = rslt.getString(17) ;
+               ((bool[]) buf[33])[0] = rslt.wasNull(17);
+               ((long[]) buf[34])[0] = rslt.getLong(18) ;
+               return;
+            case 1 :
+               ((long[]) buf[0])[0] = rslt.getLong(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               ((string[]) buf[2])[0] = rslt.getString(2) ;
+               ((bool[]) buf[3])[0] = rslt.wasNull(2);
+               ((string[]) buf[4])[0] = rslt.getString(3) ;
+               ((bool[]) buf[5])[0] = rslt.wasNull(3);
+               ((string[]) buf[6])[0] = rslt.getString(4) ;
+               ((bool[]) buf[7])[0] = rslt.wasNull(4);
+               ((DateTime[]) buf[8])[0] = rslt.getDateTime(5) ;
+               ((bool[]) buf[9])[0] = rslt.wasNull(5);
+               ((decimal[]) buf[10])[0] = rslt.getDecimal(6) ;
+               ((bool[]) buf[11])[0] = rslt.wasNull(6);
+               ((decimal[]) buf[12])[0] = rslt.getDecimal(7) ;
+               ((bool[]) buf[13])[0] = rslt.wasNull(7);
+               ((string[]) buf[14])[0] = rslt.getString(8) ;
+               ((bool[]) buf[15])[0] = rslt.wasNull(8);
+               ((string[]) buf[16])[0] = rslt.getString(9) ;
+               ((bool[]) buf[17])[0] = rslt.wasNull(9);
+               ((string[]) buf[18])[0] = rslt.getString(10) ;
+               ((bool[]) buf[19])[0] = rslt.wasNull(10);
+               ((string[]) buf[20])[0] = rslt.getString(11) ;
+               ((bool[]) buf[21])[0] = rslt.wasNull(11);
+               ((DateTime[]) buf[22])[0] = rslt.getDateTime(12) ;
+               ((bool[]) buf[23])[0] = rslt.wasNull(12);
+               ((DateTime[]) buf[24])[0] = rslt.getDateTime(13) ;
+               ((bool[]) buf[25])[0] = rslt.wasNull(13);
+               ((DateTime[]) buf[26])[0] = rslt.getDateTime(14) ;
+               ((bool[]) buf[27])[0] = rslt.wasNull(14);
+               ((string[]) buf[28])[0] = rslt.getString(15) ;
+               ((bool[]) buf[29])[0] = rslt.wasNull(15);
+               ((string[]) buf[30])[0] = rslt.getString(16) ;
+               ((bool[]) buf[31])[0] = rslt.wasNull(16);
+               ((string[]) buf[32])[0] = rslt.getString(17) ;
+               ((bool[]) buf[33])[0] = rslt.wasNull(17);
+               ((long[]) buf[34])[0] = rslt.getLong(18) ;
+               return;
+            case 2 :
+               ((long[]) buf[0])[0] = rslt.getLong(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               ((string[]) buf[2])[0] = rslt.getString(2) ;
+               ((bool[]) buf[3])[0] = rslt.wasNull(2);
+               ((string[]) buf[4])[0] = rslt.getString(3) ;
+               ((bool[]) buf[5])[0] = rslt.wasNull(3);
+               ((string[]) buf[6])[0] = rslt.getString(4) ;
+               ((bool[]) buf[7])[0] = rslt.wasNull(4);
+               ((DateTime[]) buf[8])[0] = rslt.getDateTime(5) ;
+               ((bool[]) buf[9])[0] = rslt.wasNull(5);
+               ((decimal[]) buf[10])[0] = rslt.getDecimal(6) ;
+               ((bool[]) buf[11])[0] = rslt.wasNull(6);
+               ((decimal[]) buf[12])[0] = rslt.getDecimal(7) ;
+               ((bool[]) buf[13])[0] = rslt.wasNull(7);
+               ((string[]) buf[14])[0] = rslt.getString(8) ;
+               ((bool[]) buf[15])[0] = rslt.wasNull(8);
+               ((string[]) buf[16])[0] = rslt.getString(9) ;
+               ((bool[]) buf[17])[0] = rslt.wasNull(9);
+               ((string[]) buf[18])[0] = rslt.getString(10) ;
+               ((bool[]) buf[19])[0] = rslt.wasNull(10);
+               ((DateTime[]) buf[20])[0] = rslt.getDateTime(11) ;
+               ((bool[]) buf[21])[0] = rslt.wasNull(11);
+               ((DateTime[]) buf[22])[0] = rslt.getDateTime(12) ;
+               ((bool[]) buf[23])[0] = rslt.wasNull(12);
+               ((DateTime[]) buf[24])[0] = rslt.getDateTime(13) ;
+               ((bool[]) buf[25])[0] = rslt.wasNull(13);
+               ((string[]) buf[26])[0] = rslt.getString(14) ;
+               ((bool[]) buf[27])[0] = rslt.wasNull(14);
+               ((string[]) buf[28])[0] = rslt.getString(15) ;
+               ((bool[]) buf[29])[0] = rslt.wasNull(15);
+               ((string[]) buf[30])[0] = rslt.getString(16) ;
+               ((bool[]) buf[31])[0] = rslt.wasNull(16);
+               ((string[]) buf[32])[0] = rslt.getString(17) ;
+               ((bool[]) buf[33])[0] = rslt.wasNull(17);
+               ((long[]) buf[34])[0] = rslt.getLong(18) ;
+               return;
+            case 3 :
+               ((long[]) buf[0])[0] = rslt.getLong(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               ((string[]) buf[2])[0] = rslt.getString(2) ;
+               ((bool[]) buf[3])[0] = rslt.wasNull(2);
+               ((string[]) buf[4])[0] = rslt.getString(3) ;
+               ((bool[]) buf[5])[0] = rslt.wasNull(3);
+               ((string[]) buf[6])[0] = rslt.getString(4) ;
+               ((bool[]) buf[7])[0] = rslt.wasNull(4);
+               ((DateTime[]) buf[8])[0] = rslt.getDateTime(5) ;
+               ((bool[]) buf[9])[0] = rslt.wasNull(5);
+               ((decimal[]) buf[10])[0] = rslt.getDecimal(6) ;
+               ((bool[]) buf[11])[0] = rslt.wasNull(6);
+               ((decimal[]) buf[12])[0] = rslt.getDecimal(7) ;
+               ((bool[]) buf[13])[0] = rslt.wasNull(7);
+               ((string[]) buf[14])[0] = rslt.getString(8) ;
+               ((bool[]) buf[15])[0] = rslt.wasNull(8);
+               ((string[]) buf[16])[0] = rslt.getString(9) ;
+               ((bool[]) buf[17])[0] = rslt.wasNull(9);
+               ((string[]) buf[18])[0] = rslt.getString(10) ;
+               ((bool[]) buf[19])[0] = rslt.wasNull(10);
+               ((DateTime[]) buf[20])[0] = rslt.getDateTime(11) ;
+               ((bool[]) buf[21])[0] = rslt.wasNull(11);
+               ((DateTime[]) buf[22])[0] = rslt.getDateTime(12) ;
+               ((bool[]) buf[23])[0] = rslt.wasNull(12);
+               ((DateTime[]) buf[24])[0] = rslt.getDateTime(13) ;
+               ((bool[]) buf[25])[0] = rslt.wasNull(13);
+               ((string[]) buf[26])[0] = rslt.getString(14) ;
+               ((bool[]) buf[27])[0] = rslt.wasNull(14);
+               ((string[]) buf[28])[0] = rslt.getString(15) ;
+               ((bool[]) buf[29])[0] = rslt.wasNull(15);
+               ((string[]) buf[30])[0] = rslt.getString(16) ;
+               ((bool[]) buf[31])[0] = rslt.wasNull(16);
+               ((string[]) buf[32])[0] = rslt.getString(17) ;
+               ((bool[]) buf[33])[0] = rslt.wasNull(17);
+               ((long[]) buf[34])[0] = rslt.getLong(18) ;
+               return;
+            case 4 :
+               ((long[]) buf[0])[0] = rslt.getLong(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               ((string[]) buf[2])[0] = rslt.getString(2) ;
+               ((bool[]) buf[3])[0] = rslt.wasNull(2);
+               ((string[]) buf[4])[0] = rslt.getString(3) ;
+               ((bool[]) buf[5])[0] = rslt.wasNull(3);
+               ((string[]) buf[6])[0] = rslt.getString(4) ;
+               ((bool[]) buf[7])[0] = rslt.wasNull(4);
+               ((DateTime[]) buf[8])[0] = rslt.getDateTime(5) ;
+               ((bool[]) buf[9])[0] = rslt.wasNull(5);
+               ((decimal[]) buf[10])[0] = rslt.getDecimal(6) ;
+               ((bool[]) buf[11])[0] = rslt.wasNull(6);
+               ((decimal[]) buf[12])[0] = rslt.getDecimal(7) ;
+               ((bool[]) buf[13])[0] = rslt.wasNull(7);
+               ((string[]) buf[14])[0] = rslt.getString(8) ;
+               ((bool[]) buf[15])[0] = rslt.wasNull(8);
+               ((string[]) buf[16])[0] = rslt.getString(9) ;
+               ((bool[]) buf[17])[0] = rslt.wasNull(9);
+               ((string[]) buf[18])[0] = rslt.getString(10) ;
+               ((bool[]) buf[19])[0] = rslt.wasNull(10);
+               ((string[]) buf[20])[0] = rslt.getString(11) ;
+               ((bool[]) buf[21])[0] = rslt.wasNull(11);
+               ((DateTime[]) buf[22])[0] = rslt.getDateTime(12) ;
+               ((bool[]) buf[23])[0] = rslt.wasNull(12);
+               ((DateTime[]) buf[24])[0] = rslt.getDateTime(13) ;
+               ((bool[]) buf[25])[0] = rslt.wasNull(13);
+               ((DateTime[]) buf[26])[0] = rslt.getDateTime(14) ;
+               ((bool[]) buf[27])[0] = rslt.wasNull(14);
+               ((string[]) buf[28])[0] = rslt.getString(15) ;
+               ((bool[]) buf[29])[0] = rslt.wasNull(15);
+               ((string[]) buf[30])[0] = rslt.getString(16) ;
+               ((bool[]) buf[31])[0] = rslt.wasNull(16);
+               ((string[]) buf[32])[0] = rslt.getString(17) ;
+               ((bool[]) buf[33])[0] = rslt.wasNull(17);
+               ((long[]) buf[34])[0] = rslt.getLong(18) ;
+               return;
+            case 5 :
+               ((long[]) buf[0])[0] = rslt.getLong(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               ((string[]) buf[2])[0] = rslt.getString(2) ;
+               ((bool[]) buf[3])[0] = rslt.wasNull(2);
+               ((string[]) buf[4])[0] = rslt.getString(3) ;
+               ((bool[]) buf[5])[0] = rslt.wasNull(3);
+               ((string[]) buf[6])[0] = rslt.getString(4) ;
+               ((bool[]) buf[7])[0] = rslt.wasNull(4);
+               ((DateTime[]) buf[8])[0] = rslt.getDateTime(5) ;
+               ((bool[]) buf[9])[0] = rslt.wasNull(5);
+               ((decimal[]) buf[10])[0] = rslt.getDecimal(6) ;
+               ((bool[]) buf[11])[0] = rslt.wasNull(6);
+               ((decimal[]) buf[12])[0] = rslt.getDecimal(7) ;
+               ((bool[]) buf[13])[0] = rslt.wasNull(7);
+               ((string[]) buf[14])[0] = rslt.getString(8) ;
+               ((bool[]) buf[15])[0] = rslt.wasNull(8);
+               ((string[]) buf[16])[0] = rslt.getString(9) ;
+               ((bool[]) buf[17])[0] = rslt.wasNull(9);
+               ((string[]) buf[18])[0] = rslt.getString(10) ;
+               ((bool[]) buf[19])[0] = rslt.wasNull(10);
+               ((DateTime[]) buf[20])[0] = rslt.getDateTime(11) ;
+               ((bool[]) buf[21])[0] = rslt.wasNull(11);
+               ((DateTime[]) buf[22])[0] = rslt.getDateTime(12) ;
+               ((bool[]) buf[23])[0] = rslt.wasNull(12);
+               ((DateTime[]) buf[24])[0] = rslt.getDateTime(13) ;
+               ((bool[]) buf[25])[0] = rslt.wasNull(13);
+               ((string[]) buf[26])[0] = rslt.getString(14) ;
+               ((bool[]) buf[27])[0] = rslt.wasNull(14);
+               ((string[]) buf[28])[0] = rslt.getString(15) ;
+               ((bool[]) buf[29])[0] = rslt.wasNull(15);
+               ((string[]) buf[30])[0] = rslt.getString(16) ;
+               ((bool[]) buf[31])[0] = rslt.wasNull(16);
+               ((string[]) buf[32])[0] = rslt.getString(17) ;
+               ((bool[]) buf[33])[0] = rslt.wasNull(17);
+               ((long[]) buf[34])[0] = rslt.getLong(18) ;
+               return;
+            case 6 :
+               ((long[]) buf[0])[0] = rslt.getLong(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               ((string[]) buf[2])[0] = rslt.getString(2) ;
+               ((bool[]) buf[3])[0] = rslt.wasNull(2);
+               ((string[]) buf[4])[0] = rslt.getString(3) ;
+               ((bool[]) buf[5])[0] = rslt.wasNull(3);
+               ((string[]) buf[6])[0] = rslt.getString(4) ;
+               ((bool[]) buf[7])[0] = rslt.wasNull(4);
+               ((DateTime[]) buf[8])[0] = rslt.getDateTime(5) ;
+               ((bool[]) buf[9])[0] = rslt.wasNull(5);
+               ((decimal[]) buf[10])[0] = rslt.getDecimal(6) ;
+               ((bool[]) buf[11])[0] = rslt.wasNull(6);
+               ((decimal[]) buf[12])[0] = rslt.getDecimal(7) ;
+               ((bool[]) buf[13])[0] = rslt.wasNull(7);
+               ((string[]) buf[14])[0] = rslt.getString(8) ;
+               ((bool[]) buf[15])[0] = rslt.wasNull(8);
+               ((string[]) buf[16])[0] = rslt.getString(9) ;
+               ((bool[]) buf[17])[0] = rslt.wasNull(9);
+               ((string[]) buf[18])[0] = rslt.getString(10) ;
+               ((bool[]) buf[19])[0] = rslt.wasNull(10);
+               ((DateTime[]) buf[20])[0] = rslt.getDateTime(11) ;
+               ((bool[]) buf[21])[0] = rslt.wasNull(11);
+               ((DateTime[]) buf[22])[0] = rslt.getDateTime(12) ;
+               ((bool[]) buf[23])[0] = rslt.wasNull(12);
+               ((DateTime[]) buf[24])[0] = rslt.getDateTime(13) ;
+               ((bool[]) buf[25])[0] = rslt.wasNull(13);
+               ((string[]) buf[26])[0] = rslt.getString(14) ;
+               ((bool[]) buf[27])[0] = rslt.wasNull(14);
+               ((string[]) buf[28])[0] = rslt.getString(15) ;
+               ((bool[]) buf[29])[0] = rslt.wasNull(15);
+               ((string[]) buf[30])[0] = rslt.getString(16) ;
+               ((bool[]) buf[31])[0] = rslt.wasNull(16);
+               ((string[]) buf[32])[0] = rslt.getString(17) ;
+               ((bool[]) buf[33])[0] = rslt.wasNull(17);
+               ((long[]) buf[34])[0] = rslt.getLong(18) ;
+               return;
+            case 7 :
+               ((long[]) buf[0])[0] = rslt.getLong(1) ;
+               ((bool[]) buf[1])[0] = rslt.wasNull(1);
+               ((string[]) buf[2])[0] = rslt.getString(2) ;
+               ((bool[]) buf[3])[0] = rslt.wasNull(2);
+               ((string[]) buf[4])[0] = rslt.getString(3) ;
+               ((bool[]) buf[5])[0] = rslt.wasNull(3);
+               ((DateTime[]) buf[6])[0] = rslt.getDateTime(4) ;
+               ((bool[]) buf[7])[0] = rslt.wasNull(4);
+               ((decimal[]) buf[8])[0] = rslt.getDecimal(5) ;
+               ((bool[]) buf[9])[0] = rslt.wasNull(5);
+               ((decimal[]) buf[10])[0] = rslt.getDecimal(6) ;
+               ((bool[]) buf[11])[0] = rslt.wasNull(6);
+               ((string[]) buf[12])[0] = rslt.getString(7) ;
+               ((bool[]) buf[13])[0] = rslt.wasNull(7);
+               ((string[]) buf[14])[0] = rslt.getString(8) ;
+               ((bool[]) buf[15])[0] = rslt.wasNull(8);
+               ((string[]) buf[16])[0] = rslt.getString(9) ;
+               ((bool[]) buf[17])[0] = rslt.wasNull(9);
+               ((string[]) buf[18])[0] = rslt.getString(10) ;
+               ((bool[]) buf[19])[0] = rslt.wasNull(10);
+               ((DateTime[]) buf[20])[0] = rslt.getDateTime(11) ;
+               ((bool[]) buf[21])[0] = rslt.wasNull(11);
+               ((DateTime[]) buf[22])[0] = rslt.getDateTime(12) ;
+               ((bool[]) buf[23])[0] = rslt.wasNull(12);
+               ((DateTime[]) buf[24])[0] = rslt.getDateTime(13) ;
+               ((bool[]) buf[25])[0] = rslt.wasNull(13);
+               ((string[]) buf[26])[0] = rslt.getString(14) ;
+               ((bool[]) buf[27])[0] = rslt.wasNull(14);
+               ((string[]) buf[28])[0] = rslt.getString(15) ;
+               ((bool[]) buf[29])[0] = rslt.wasNull(15);
+               ((string[]) buf[30])[0] = rslt.getString(16) ;
+               ((bool[]) buf[31])[0] = rslt.wasNull(16);
+               ((string[]) buf[32])[0] = rslt.getString(17) ;
+               ((bool[]) buf[33])[0] = rslt.wasNull(17);
+               ((long[]) buf[34])[0] = rslt.getLong(18) ;
+               return;
       }
    }
 

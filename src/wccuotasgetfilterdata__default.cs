@@ -1,7 +1,6 @@
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Date;
 using GeneXus.Data.NTier;
 using System;
 using System.Collections.Generic;
