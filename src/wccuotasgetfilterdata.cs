@@ -277,6 +277,14 @@ namespace GeneXus.Programs
 				{
 					AV113TFFacturaFolioTributario_Sel = AV55GridStateFilterValue.gxTpr_Value;
 				}
+				else if ( StringUtil.StrCmp(AV55GridStateFilterValue.gxTpr_Name, "PARM_&CORREDORID") == 0 )
+				{
+					AV110CorredorId = (long)(NumberUtil.Val( AV55GridStateFilterValue.gxTpr_Value, "."));
+				}
+				else if ( StringUtil.StrCmp(AV55GridStateFilterValue.gxTpr_Name, "PARM_&CESTADO") == 0 )
+				{
+					AV114cEstado.FromJSonString(AV55GridStateFilterValue.gxTpr_Value);
+				}
 				AV138GXV1 = (int)(AV138GXV1+1);
 			}
 			// Only the first three dynamic filters are read: items 1, 2 and 3. Any further ones
