@@ -99,13 +99,9 @@ namespace GeneXus.Application
 		/// </summary>
 		public DateTime CToD(string text, int dateFormat)
 		{
-			string[] parts = (text ?? "").Trim().Split('/', '-', '.');
-			int year, month, day;
-			if (parts.Length == 3 && int.TryParse(parts[0], out year) && int.TryParse(parts[1], out month)
-				&& int.TryParse(parts[2], out day) && year >= 1 && year <= 9999 && month >= 1 && month <= 12
-				&& day >= 1 && day <= DateTime.DaysInMonth(year, month))
-				return new DateTime(year, month, day);
-			return DateTime.MinValue;
+			DateTime date;
+			return DateTime.TryParseExact((text ?? "").Trim(), new[] { "yyyy/M/d", "yyyy-M-d", "yyyy.M.d" },
+				CultureInfo.InvariantCulture, DateTimeStyles.None, out date) ? date : DateTime.MinValue;
 		}
 
 		/// <summary>

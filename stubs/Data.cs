@@ -19,13 +19,11 @@ namespace GeneXus.Data
 	{
 	}
 
+	/// <summary>SQL text for a database; SQL Server's is the only one written.</summary>
 	public class GxDbmsUtils
 	{
-		private readonly IGxDataRecord dbms;
-
 		public GxDbmsUtils(IGxDataRecord dbms)
 		{
-			this.dbms = dbms;
 		}
 
 		/// <summary>The values as SQL string literals, separated by ", ", between prefix and suffix.</summary>
@@ -46,7 +44,7 @@ namespace GeneXus.Data
 	/// <summary>A data store on one SQLite file, whose connection opens on first use.</summary>
 	public class GxDataStore : IGxDataStore
 	{
-		public const string SchemaFile = "schema.sql";
+		private const string SchemaFile = "schema.sql";
 
 		public readonly string FileName;
 		private SqliteConnection connection;

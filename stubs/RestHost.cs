@@ -39,11 +39,10 @@ namespace GeneXus.Programs
 
 		public static void Main()
 		{
-			// The database file is made from the schema file when it does not exist yet.
+			// Opening the Default store makes the database from the schema file when it does not exist yet.
 			GxContext context = new GxContext();
 			DataStoreUtil.LoadDataStores(context);
 			((GxDataStore)context.GetDataStore("Default")).Connection.Close();
-			context.CloseConnections();
 			string prefix = ConfigurationManager.AppSettings["ListenPrefix"];
 			Start(prefix);
 			Console.WriteLine("Listening on " + prefix + "rest/wccuotasgetfilterdata");

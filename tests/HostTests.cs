@@ -2,13 +2,14 @@ using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
 using System.Text;
+using System.Threading.Tasks;
 using GeneXus.Programs;
 using Xunit;
 
 public class HostTests
 {
 	[Fact]
-	public void UnknownDdoNameAnswersThreeEmptyArraysOverHttp()
+	public async Task UnknownDdoNameAnswersThreeEmptyArraysOverHttp()
 	{
 		TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
 		probe.Start();
@@ -19,11 +20,11 @@ public class HostTests
 		{
 			using (HttpClient client = new HttpClient())
 			{
-				HttpResponseMessage response = client.PostAsync(prefix + "rest/wccuotasgetfilterdata",
-					new StringContent("{\"DDOName\":\"DDO_NOSUCH\",\"SearchTxt\":\"\",\"SearchTxtTo\":\"\"}", Encoding.UTF8, "application/json")).Result;
+				HttpResponseMessage response = await client.PostAsync(prefix + "rest/wccuotasgetfilterdata",
+					new StringContent("{\"DDOName\":\"DDO_NOSUCH\",\"SearchTxt\":\"\",\"SearchTxtTo\":\"\"}", Encoding.UTF8, "application/json"));
 				Assert.Equal(HttpStatusCode.OK, response.StatusCode);
 				Assert.Equal("{\"OptionsJson\":\"[]\",\"OptionsDescJson\":\"[]\",\"OptionIndexesJson\":\"[]\"}",
-					response.Content.ReadAsStringAsync().Result);
+					await response.Content.ReadAsStringAsync());
 			}
 		}
 		finally

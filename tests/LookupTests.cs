@@ -155,7 +155,7 @@ public class LookupTests : IDisposable
 	}
 
 	[Fact]
-	public void DateAndAmountRangesOfColumnFiltersAreInclusive()
+	public void DateAndAmountRangesOfColumnFiltersAreInclusiveAndAnUnreadEndIsOpen()
 	{
 		Row(7, "PEN", "PolizaNumero", "P1", "FechaPago", "2026-01-01 00:00:00", "PlanPagoMonto", 100.5m);
 		Row(7, "PEN", "PolizaNumero", "P2", "FechaPago", "2026-04-01 00:00:00", "PlanPagoMonto", 200m);
@@ -163,6 +163,8 @@ public class LookupTests : IDisposable
 		Row(7, "PEN", "PolizaNumero", "P4", "FechaPago", "2026-02-01 00:00:00", "PlanPagoMonto", 1500.5m);
 		Assert.Equal("[\"P1\",\"P3\",\"P4\"] | [\"1\",\"1\",\"1\"]", PolizasWith(GridState(Filter("TFFECHAPAGO", "2026/01/01", "2026/03/31"))));
 		Assert.Equal("[\"P1\",\"P2\",\"P3\"] | [\"1\",\"1\",\"1\"]", PolizasWith(GridState(Filter("TFPLANPAGOMONTO", "100.50", "1000"))));
+		Assert.Equal("[\"P1\"] | [\"1\"]", PolizasWith(GridState(Filter("TFFECHAPAGO", "", "2026/01/31"))));
+		Assert.Equal("[\"P1\"] | [\"1\"]", PolizasWith(GridState(Filter("TFPLANPAGOMONTO", "none", "150"))));
 	}
 
 	[Fact]
