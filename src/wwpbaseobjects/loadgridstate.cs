@@ -42,7 +42,6 @@ namespace GeneXus.Programs.wwpbaseobjects
 			{
 				AV9GridStateXml = P00012_A2GridStateXml[0];
 			}
-			pr_default.close(0);
 			cleanup();
 		}
 
