@@ -187,7 +187,7 @@ namespace GeneXus.Data.NTier
 
 			public bool wasNull(int column)
 			{
-				return Value(column) is DBNull;
+				return reader.IsDBNull(column - 1);
 			}
 
 			public long getLong(int column)
